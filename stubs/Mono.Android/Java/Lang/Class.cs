@@ -1,16 +1,24 @@
-// Stand-in for java.lang.Class: a Java class named after its managed type the way Xamarin names it.
+// Stand-in for java.lang.Class: a Java class named after its managed type the way Xamarin names it, or a
+// Java class object handed over JNI.
 using System;
 using System.Reflection;
+using Android.Runtime;
+using Java.Interop;
 
 namespace Java.Lang
 {
+    [Register("java/lang/Class", DoNotGenerateAcw = true)]
     public sealed partial class Class : Object
     {
         public Type Type { get; }
 
-        Class(Type type)
+        Class(Type type) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             Type = type;
+        }
+
+        internal Class(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
+        {
         }
 
         public static Class FromType(Type type) => new Class(type);
@@ -20,6 +28,8 @@ namespace Java.Lang
         {
             get
             {
+                if (Type == null)
+                    return ((JavaClassObject)JavaVM.Resolve(Handle)).Name.Replace('/', '.');
                 foreach (var attr in Type.GetCustomAttributes(false))
                 {
                     var prop = attr.GetType().GetProperty("Name", BindingFlags.Public | BindingFlags.Instance);
