@@ -36,7 +36,7 @@ namespace DalvaBex.Common
         }
 
         [Register("disconnect", "()V", "GetDisconnectHandler")]
-        public override void Disconnect()
+        public override unsafe void Disconnect()
         {
             // Abstract invocation dispatches virtually, so the Java subclass's own method runs;
             // the name and signature string must match the Java declaration exactly.
@@ -44,13 +44,13 @@ namespace DalvaBex.Common
         }
 
         [Register("usingProxy", "()Z", "GetUsingProxyHandler")]
-        public override bool UsingProxy()
+        public override unsafe bool UsingProxy()
         {
             return _members.InstanceMethods.InvokeAbstractBooleanMethod("usingProxy.()Z", this, null);
         }
 
         [Register("connect", "()V", "GetConnectHandler")]
-        public override void Connect()
+        public override unsafe void Connect()
         {
             _members.InstanceMethods.InvokeAbstractVoidMethod("connect.()V", this, null);
         }

@@ -11,55 +11,55 @@ namespace DalvaBex.Common {
 	[Register ("com/dalvabex/common/DefaultAdapterClasses", DoNotGenerateAcw=true)]
 	public sealed class DefaultAdapterClasses : Java.Lang.Enum {
 		[Register ("AD_COLONY_ADAPTER_CONFIGURATION")]
-		public static DalvaBex.Common.DefaultAdapterClasses AdColonyAdapterConfiguration {
+		public static global::DalvaBex.Common.DefaultAdapterClasses AdColonyAdapterConfiguration {
 			// The lookup key is the field name, a dot, then its JNI type signature.
 			// TransferLocalRef gives the returned local reference to GetObject to release, so the
 			// caller never deletes it.
-			get { return GetObject<DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("AD_COLONY_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
+			get { return GetObject<global::DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("AD_COLONY_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
 		}
 		[Register ("APPLOVIN_ADAPTER_CONFIGURATION")]
-		public static DalvaBex.Common.DefaultAdapterClasses ApplovinAdapterConfiguration {
-			get { return GetObject<DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("APPLOVIN_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
+		public static global::DalvaBex.Common.DefaultAdapterClasses ApplovinAdapterConfiguration {
+			get { return GetObject<global::DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("APPLOVIN_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
 		}
 		[Register ("CHARTBOOST_ADAPTER_CONFIGURATION")]
-		public static DalvaBex.Common.DefaultAdapterClasses ChartboostAdapterConfiguration {
-			get { return GetObject<DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("CHARTBOOST_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
+		public static global::DalvaBex.Common.DefaultAdapterClasses ChartboostAdapterConfiguration {
+			get { return GetObject<global::DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("CHARTBOOST_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
 		}
 		[Register ("FACEBOOK_ADAPTER_CONFIGURATION")]
-		public static DalvaBex.Common.DefaultAdapterClasses FacebookAdapterConfiguration {
-			get { return GetObject<DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("FACEBOOK_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
+		public static global::DalvaBex.Common.DefaultAdapterClasses FacebookAdapterConfiguration {
+			get { return GetObject<global::DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("FACEBOOK_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
 		}
 		[Register ("GOOGLE_PLAY_SERVICES_ADAPTER_CONFIGURATION")]
-		public static DalvaBex.Common.DefaultAdapterClasses GooglePlayServicesAdapterConfiguration {
-			get { return GetObject<DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("GOOGLE_PLAY_SERVICES_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
+		public static global::DalvaBex.Common.DefaultAdapterClasses GooglePlayServicesAdapterConfiguration {
+			get { return GetObject<global::DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("GOOGLE_PLAY_SERVICES_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
 		}
 		[Register ("IRON_SOURCE_ADAPTER_CONFIGURATION")]
-		public static DalvaBex.Common.DefaultAdapterClasses IronSourceAdapterConfiguration {
-			get { return GetObject<DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("IRON_SOURCE_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
+		public static global::DalvaBex.Common.DefaultAdapterClasses IronSourceAdapterConfiguration {
+			get { return GetObject<global::DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("IRON_SOURCE_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
 		}
 		[Register ("PANGLE_ADAPTER_CONFIGURATION")]
-		public static DalvaBex.Common.DefaultAdapterClasses PangleAdapterConfiguration {
-			get { return GetObject<DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("PANGLE_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
+		public static global::DalvaBex.Common.DefaultAdapterClasses PangleAdapterConfiguration {
+			get { return GetObject<global::DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("PANGLE_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
 		}
 		[Register ("SNAP_ADAPTER_CONFIGURATION")]
-		public static DalvaBex.Common.DefaultAdapterClasses SnapAdapterConfiguration {
-			get { return GetObject<DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("SNAP_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
+		public static global::DalvaBex.Common.DefaultAdapterClasses SnapAdapterConfiguration {
+			get { return GetObject<global::DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("SNAP_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
 		}
 		[Register ("TAPJOY_ADAPTER_CONFIGURATION")]
-		public static DalvaBex.Common.DefaultAdapterClasses TapjoyAdapterConfiguration {
-			get { return GetObject<DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("TAPJOY_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
+		public static global::DalvaBex.Common.DefaultAdapterClasses TapjoyAdapterConfiguration {
+			get { return GetObject<global::DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("TAPJOY_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
 		}
 		[Register ("UNITY_ADS_ADAPTER_CONFIGURATION")]
-		public static DalvaBex.Common.DefaultAdapterClasses UnityAdsAdapterConfiguration {
-			get { return GetObject<DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("UNITY_ADS_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
+		public static global::DalvaBex.Common.DefaultAdapterClasses UnityAdsAdapterConfiguration {
+			get { return GetObject<global::DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("UNITY_ADS_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
 		}
 		[Register ("VERIZON_ADAPTER_CONFIGURATION")]
-		public static DalvaBex.Common.DefaultAdapterClasses VerizonAdapterConfiguration {
-			get { return GetObject<DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("VERIZON_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
+		public static global::DalvaBex.Common.DefaultAdapterClasses VerizonAdapterConfiguration {
+			get { return GetObject<global::DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("VERIZON_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
 		}
 		[Register ("VUNGLE_ADAPTER_CONFIGURATION")]
-		public static DalvaBex.Common.DefaultAdapterClasses VungleAdapterConfiguration {
-			get { return GetObject<DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("VUNGLE_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
+		public static global::DalvaBex.Common.DefaultAdapterClasses VungleAdapterConfiguration {
+			get { return GetObject<global::DalvaBex.Common.DefaultAdapterClasses> (_members.StaticFields.GetObjectValue ("VUNGLE_ADAPTER_CONFIGURATION.Lcom/dalvabex/common/DefaultAdapterClasses;").Handle, JniHandleOwnership.TransferLocalRef); }
 		}
 
 		/// <summary>
@@ -92,7 +92,7 @@ namespace DalvaBex.Common {
 		{
 		}
 
-		public static ICollection<string> ClassNamesSet {
+		public static unsafe ICollection<string> ClassNamesSet {
 			[Register ("getClassNamesSet", "()Ljava/util/Set;", "")]
 			get {
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("getClassNamesSet.()Ljava/util/Set;", null);
@@ -109,7 +109,7 @@ namespace DalvaBex.Common {
 		/// for an unknown name.
 		/// </summary>
 		[Register ("valueOf", "(Ljava/lang/String;)Lcom/dalvabex/common/DefaultAdapterClasses;", "")]
-		public static unsafe DalvaBex.Common.DefaultAdapterClasses ValueOf (string name)
+		public static unsafe global::DalvaBex.Common.DefaultAdapterClasses ValueOf (string name)
 		{
 			// The Java string is a local reference. The finally block deletes it even when valueOf
 			// throws, so repeated failed lookups do not use up the local reference table.
@@ -119,19 +119,19 @@ namespace DalvaBex.Common {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_name);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/dalvabex/common/DefaultAdapterClasses;", __args);
-				return GetObject<DalvaBex.Common.DefaultAdapterClasses> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return GetObject<global::DalvaBex.Common.DefaultAdapterClasses> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_name);
 			}
 		}
 
 		[Register ("values", "()[Lcom/dalvabex/common/DefaultAdapterClasses;", "")]
-		public static DalvaBex.Common.DefaultAdapterClasses[] Values ()
+		public static unsafe global::DalvaBex.Common.DefaultAdapterClasses[] Values ()
 		{
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/dalvabex/common/DefaultAdapterClasses;", null);
 			// Java's values() returns the constants in declaration order, in a new array on each
 			// call.
-			return (DalvaBex.Common.DefaultAdapterClasses[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (DalvaBex.Common.DefaultAdapterClasses));
+			return (global::DalvaBex.Common.DefaultAdapterClasses[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::DalvaBex.Common.DefaultAdapterClasses));
 		}
 	}
 }

@@ -39,7 +39,7 @@ namespace DalvaBex.Exceptions {
 		public unsafe UrlParseException (string? detailMessage) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "(Ljava/lang/String;)V";
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (this.Handle != IntPtr.Zero)
 				return;
 
 			var native_detailMessage = global::Android.Runtime.JNIEnv.NewString (detailMessage);
@@ -65,12 +65,12 @@ namespace DalvaBex.Exceptions {
 		public unsafe UrlParseException (global::Java.Lang.Throwable? throwable) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "(Ljava/lang/Throwable;)V";
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (this.Handle != IntPtr.Zero)
 				return;
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : throwable.Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);

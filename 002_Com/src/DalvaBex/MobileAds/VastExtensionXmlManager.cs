@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
+using Java.Interop;
 
 namespace DalvaBex.MobileAds {
 	[global::Android.Runtime.RegisterAttribute ("com/dalvabex/mobileads/VastExtensionXmlManager", DoNotGenerateAcw=true)]

@@ -43,3 +43,15 @@ namespace Android.Runtime
         public string JniField { get; set; }
     }
 }
+
+namespace Android.Runtime
+{
+    /// <summary>Stand-in for Android.Runtime.NamespaceMapping: a binding's Java package to managed namespace map.</summary>
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    public sealed partial class NamespaceMappingAttribute : Attribute
+    {
+        public string Java { get; set; }
+
+        public string Managed { get; set; }
+    }
+}

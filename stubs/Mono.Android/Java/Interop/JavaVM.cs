@@ -375,6 +375,9 @@ namespace Java.Interop
                 case PendingAcw p: return p.ClassName;
                 case Array a: return "[" + Descriptor(a.GetType().GetElementType());
                 case IJavaObject j: return ManagedJavaName(j.GetType());
+                case System.Collections.IDictionary _: return "java/util/HashMap";
+                case HashSet<object> _: return "java/util/HashSet";
+                case List<object> _: return "java/util/ArrayList";
             }
             for (var t = o.GetType(); t != null; t = t.BaseType)
             {
@@ -410,6 +413,14 @@ namespace Java.Interop
                     Add(i.GetCustomAttribute<JavaClassAttribute>(false)?.Name);
                 if (o is string)
                     Add("java/lang/CharSequence");
+                if (o is System.Collections.IDictionary)
+                    Add("java/util/Map");
+                if (o is HashSet<object>)
+                    Add("java/util/Set");
+                if (o is List<object>)
+                    Add("java/util/List");
+                if (o is HashSet<object> || o is List<object>)
+                    Add("java/util/Collection");
                 if (o is int || o is long || o is float || o is double)
                     Add("java/lang/Number");
             }

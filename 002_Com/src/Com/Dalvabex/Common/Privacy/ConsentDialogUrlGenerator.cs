@@ -43,8 +43,8 @@ namespace Com.Dalvabex.Common.Privacy {
 			// it, so repeated calls do not fill the local reference table.
 			IntPtr native_serverHostname = JNIEnv.NewString (serverHostname);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_serverHostname);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_serverHostname);
 				// When this object is exactly this type, the call is virtual, so a Java override
 				// runs. For a managed subclass it is non-virtual, so a managed override calling
 				// base does not loop back into itself.
@@ -82,8 +82,8 @@ namespace Com.Dalvabex.Common.Privacy {
 		{
 			IntPtr native_consentedPrivacyPolicyVersion = JNIEnv.NewString (consentedPrivacyPolicyVersion);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_consentedPrivacyPolicyVersion);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_consentedPrivacyPolicyVersion);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("withConsentedPrivacyPolicyVersion.(Ljava/lang/String;)Lcom/dalvabex/common/privacy/ConsentDialogUrlGenerator;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Dalvabex.Common.Privacy.ConsentDialogUrlGenerator> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -114,8 +114,8 @@ namespace Com.Dalvabex.Common.Privacy {
 		{
 			IntPtr native_consentedVendorListVersion = JNIEnv.NewString (consentedVendorListVersion);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_consentedVendorListVersion);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_consentedVendorListVersion);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("withConsentedVendorListVersion.(Ljava/lang/String;)Lcom/dalvabex/common/privacy/ConsentDialogUrlGenerator;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Dalvabex.Common.Privacy.ConsentDialogUrlGenerator> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -146,8 +146,8 @@ namespace Com.Dalvabex.Common.Privacy {
 		protected virtual unsafe global::Com.Dalvabex.Common.Privacy.ConsentDialogUrlGenerator WithForceGdprApplies (bool forceGdprApplies)
 		{
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (forceGdprApplies);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (forceGdprApplies);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("withForceGdprApplies.(Z)Lcom/dalvabex/common/privacy/ConsentDialogUrlGenerator;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Dalvabex.Common.Privacy.ConsentDialogUrlGenerator> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -178,9 +178,9 @@ namespace Com.Dalvabex.Common.Privacy {
 		protected virtual unsafe global::Com.Dalvabex.Common.Privacy.ConsentDialogUrlGenerator WithGdprApplies (global::Java.Lang.Boolean gdprApplies)
 		{
 			try {
-				JValue* __args = stackalloc JValue [1];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null argument is passed to Java as a null reference, not as false.
-				__args [0] = new JValue (gdprApplies == null ? IntPtr.Zero : ((global::Java.Lang.Object) gdprApplies).Handle);
+				__args [0] = new JniArgumentValue (gdprApplies == null ? IntPtr.Zero : ((global::Java.Lang.Object) gdprApplies).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("withGdprApplies.(Ljava/lang/Boolean;)Lcom/dalvabex/common/privacy/ConsentDialogUrlGenerator;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Dalvabex.Common.Privacy.ConsentDialogUrlGenerator> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

@@ -100,8 +100,8 @@ namespace Com.Dalvabex.Common.Privacy {
 			// Java method throws.
 			IntPtr native_name = JNIEnv.NewString (name);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_name);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_name);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("fromString.(Ljava/lang/String;)Lcom/dalvabex/common/privacy/ConsentStatus;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Dalvabex.Common.Privacy.ConsentStatus> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -115,8 +115,8 @@ namespace Com.Dalvabex.Common.Privacy {
 		{
 			IntPtr native_name = JNIEnv.NewString (name);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_name);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_name);
 				// The Java enum valueOf matches the constant name exactly, for example
 				// EXPLICIT_YES. Any other name makes it throw, and the Java exception surfaces on
 				// the managed side.

@@ -27,7 +27,7 @@ namespace Com.Dalvabex.Mobileads.Base
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.dalvabex.mobileads.base']/class[@name='BuildConfig']/constructor[@name='BuildConfig' and count(parameter)=0]"
         [Register(".ctor", "()V", "")]
-        public BuildConfig() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe BuildConfig() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Creating an instance is never needed to read the constants. If a Java-side
             // construction already bound this object, no second instance is made.

@@ -40,7 +40,7 @@ namespace Com.Dalvabex.Mobileads.Factories
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.dalvabex.mobileads.factories']/class[@name='VastManagerFactory']/constructor[@name='VastManagerFactory' and count(parameter)=0]"
         [Register(".ctor", "()V", "")]
-        public VastManagerFactory() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe VastManagerFactory() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle means a Java-side construction already created this object and
             // bound it to its Java peer, so a second Java instance must not be made.
@@ -216,7 +216,7 @@ namespace Com.Dalvabex.Mobileads.Factories
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.dalvabex.mobileads.factories']/class[@name='VideoViewFactory']/constructor[@name='VideoViewFactory' and count(parameter)=0]"
         [Register(".ctor", "()V", "")]
-        public VideoViewFactory() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe VideoViewFactory() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Same rule as the VastManagerFactory constructor: an existing handle means the Java
             // peer was already created.

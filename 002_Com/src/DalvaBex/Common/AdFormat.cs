@@ -1,0 +1,32 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DalvaBex.Common {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.dalvabex.common']/class[@name='AdFormat']"
+	[global::Android.Runtime.Register ("com/dalvabex/common/AdFormat", DoNotGenerateAcw=true)]
+	public sealed partial class AdFormat : global::Java.Lang.Enum {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/dalvabex/common/AdFormat", typeof (AdFormat));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal AdFormat (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
