@@ -1,0 +1,125 @@
+// Stand-in for the Java class com.dalvabex.common.privacy.PersonalInfoManager: whether GDPR applies (a
+// stand-in setting), the consent status and its listeners, and the consent dialog (loaded, then shown by
+// starting com.dalvabex.common.privacy.ConsentDialogActivity).
+using System.Collections.Generic;
+using Android.Content;
+using DalvaBexJava;
+using Java.Interop;
+using com.dalvabex.mobileads;
+
+namespace com.dalvabex.common.privacy
+{
+    [JavaClass("com/dalvabex/common/privacy/PersonalInfoManager")]
+    public partial class PersonalInfoManager
+    {
+        public const string ConsentDialogActivityName = "com.dalvabex.common.privacy.ConsentDialogActivity";
+
+        readonly Context context;
+        readonly string adUnitId;
+        readonly List<object> statusListeners = new List<object>();
+        ConsentStatus status = ConsentStatus.UNKNOWN;
+        bool dialogReady;
+        bool forcedGdprApplies;
+
+        public PersonalInfoManager(Context context, string adUnitId, object sdkInitializationListener)
+        {
+            this.context = context;
+            this.adUnitId = adUnitId;
+            if (sdkInitializationListener != null)
+                JavaVM.Call(sdkInitializationListener, "onInitializationFinished", "()V");
+        }
+
+        public string AdUnitId => adUnitId;
+
+        public bool? gdprApplies() => forcedGdprApplies ? true : StandIn.GdprApplies;
+
+        public void forceGdprApplies()
+        {
+            forcedGdprApplies = true;
+        }
+
+        public ConsentStatus getPersonalInfoConsentStatus() => status;
+
+        /// <summary>Personal data may be collected where GDPR does not apply, or with explicit consent.</summary>
+        public bool canCollectPersonalInformation()
+        {
+            var applies = gdprApplies();
+            if (applies == null)
+                return false;
+            return applies == false || status == ConsentStatus.EXPLICIT_YES;
+        }
+
+        public bool shouldShowConsentDialog() => gdprApplies() == true && status == ConsentStatus.UNKNOWN;
+
+        public bool isConsentDialogReady() => dialogReady;
+
+        /// <summary>Loads the dialog and tells the listener: loaded, or failed where GDPR does not apply.</summary>
+        public void loadConsentDialog(object consentDialogListener)
+        {
+            if (gdprApplies() != true)
+            {
+                if (consentDialogListener != null)
+                    JavaVM.Call(consentDialogListener, "onConsentDialogLoadFailed", "(Lcom/dalvabex/mobileads/DalvaBexErrorCode;)V", DalvaBexErrorCode.GDPR_DOES_NOT_APPLY);
+                return;
+            }
+            dialogReady = true;
+            if (consentDialogListener != null)
+                JavaVM.Call(consentDialogListener, "onConsentDialogLoaded", "()V");
+        }
+
+        /// <summary>Shows a loaded dialog by starting its activity; false when none is loaded.</summary>
+        public bool showConsentDialog()
+        {
+            if (!dialogReady)
+                return false;
+            dialogReady = false;
+            var intent = new Intent();
+            intent.Component = new ComponentName(context?.PackageName, ConsentDialogActivityName);
+            context.StartActivity(intent);
+            return true;
+        }
+
+        public void grantConsent() => SetStatus(ConsentStatus.EXPLICIT_YES);
+
+        public void revokeConsent() => SetStatus(ConsentStatus.EXPLICIT_NO);
+
+        public void subscribeConsentStatusChangeListener(object consentStatusChangeListener)
+        {
+            if (consentStatusChangeListener == null)
+                return;
+            lock (statusListeners)
+            {
+                if (!statusListeners.Contains(consentStatusChangeListener))
+                    statusListeners.Add(consentStatusChangeListener);
+            }
+        }
+
+        public void unsubscribeConsentStatusChangeListener(object consentStatusChangeListener)
+        {
+            lock (statusListeners)
+            {
+                statusListeners.Remove(consentStatusChangeListener);
+            }
+        }
+
+        void SetStatus(ConsentStatus newStatus)
+        {
+            var oldStatus = status;
+            if (oldStatus == newStatus)
+                return;
+            status = newStatus;
+            object[] listeners;
+            lock (statusListeners)
+            {
+                listeners = statusListeners.ToArray();
+            }
+            var canCollect = canCollectPersonalInformation();
+            foreach (var listener in listeners)
+            {
+                JavaVM.Call(listener, "onConsentStateChange",
+                    "(Lcom/dalvabex/common/privacy/ConsentStatus;Lcom/dalvabex/common/privacy/ConsentStatus;Z)V",
+                    oldStatus, newStatus, canCollect);
+            }
+        }
+    }
+}
