@@ -1,0 +1,27 @@
+// Stand-in for Android's android.graphics.drawables.ClipDrawable: shows the part of its drawable its level (0..10000) allows (a <clip>).
+namespace Android.Graphics.Drawables
+{
+    public partial class ClipDrawable : Drawable
+    {
+        Drawable drawable;
+
+        internal ClipDrawable(Drawable drawable)
+        {
+            this.drawable = drawable;
+        }
+
+        public Drawable Drawable => drawable;
+
+        public override void Draw(Canvas canvas)
+        {
+            canvas.Record($"clip {Level / 100}% of {Describe()}");
+        }
+
+        protected override Drawable Copy()
+        {
+            var copy = (ClipDrawable)base.Copy();
+            copy.drawable = drawable?.GetConstantState().NewDrawable();
+            return copy;
+        }
+    }
+}

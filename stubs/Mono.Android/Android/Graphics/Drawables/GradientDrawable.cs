@@ -1,0 +1,10 @@
+// Stand-in for Android's android.graphics.drawables.GradientDrawable: what a <shape> resource inflates to.
+namespace Android.Graphics.Drawables
+{
+    public partial class GradientDrawable : Drawable
+    {
+        public GradientDrawable()
+        {
+        }
+    }
+}
