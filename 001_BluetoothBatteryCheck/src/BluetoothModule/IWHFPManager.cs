@@ -69,6 +69,7 @@ namespace BluetoothBatteryCheck.BluetoothModule
         public IWHFPManager(Activity activity) : base(activity)
         {
             connectReceiver = new IWBluetoothHFPConnectReceiver();
+            connectReceiver.OnDeviceConnected += OnDeviceConnected;
         }
 
         /// <summary>
