@@ -3,9 +3,11 @@ using Android.App;
 using Android.Bluetooth;
 using Android.Content;
 using Android.OS;
+using Android.Widget;
 using AndroidX.RecyclerView.Widget;
 using BluetoothBatteryCheck.BluetoothDeviceData;
 using BluetoothBatteryCheck.BluetoothModule;
+using BluetoothBatteryCheck.Services;
 using BluetoothBatteryCheck.Utils;
 
 namespace BluetoothBatteryCheck.Activitys
@@ -21,6 +23,8 @@ namespace BluetoothBatteryCheck.Activitys
         private DeviceDataAdapter deviceDataAdapter;
         private BluetoothAdapter bluetoothAdapter;
         private IWBluetoothProvider bluetoothProvider;
+        private DeviceDataSwipeController swipeController;
+        private BluetoothConnectService connectService;
 
         protected override void OnCreate(Bundle savedInstanceState)
         {
@@ -34,6 +38,13 @@ namespace BluetoothBatteryCheck.Activitys
             deviceRecyclerView = FindViewById<RecyclerView>(Resource.Id.device_recyclerview);
             deviceRecyclerView.SetLayoutManager(new LinearLayoutManager(this));
             deviceRecyclerView.SetAdapter(deviceDataAdapter);
+
+            swipeController = new DeviceDataSwipeController(deviceRecyclerView);
+            new ItemTouchHelper(swipeController).AttachToRecyclerView(deviceRecyclerView);
+            swipeController.BluetoothStatusReturnEvent += OnBluetoothStatusReturn;
+            swipeController.PairingClick += OnPairingClick;
+            swipeController.OptionClick += OnOptionClick;
+            swipeController.BatteryLevelClick += OnBatteryLevelClick;
 
             LoadDeviceList();
 
@@ -51,6 +62,10 @@ namespace BluetoothBatteryCheck.Activitys
             PreferencesHelper.SetPreferences(PreferencesHelper.APP_FIRST_LAUNCHING, false);
 
             FirebaseEventManager.Instance.AppOpen();
+
+            BluetoothServiceManager.Instance.Initialize(this);
+            BluetoothServiceManager.Instance.StartConnectService();
+            BluetoothServiceManager.Instance.StartStayService();
         }
 
         protected override void OnResume()
@@ -156,12 +171,116 @@ namespace BluetoothBatteryCheck.Activitys
             return deviceDataAdapter.DeviceDataList.FindIndex(data => data.MacAddress == macAddress);
         }
 
+        private void OnBluetoothStatusReturn(object sender, DeviceDataSwipeController.BluetoothStatusEventArgs e)
+        {
+            if (e.Position < 0 || e.Position >= deviceDataAdapter.DeviceDataList.Count)
+                return;
+
+            var deviceData = deviceDataAdapter.DeviceDataList[e.Position];
+            e.IsPairing = deviceData.IsPairingSupport;
+            e.IsConnected = deviceData.IsConnected;
+        }
+
+        /// <summary>
+        /// Connects a disconnected device and disconnects a connected one; the row blinks until the
+        /// connect service reports the outcome.
+        /// </summary>
+        private void OnPairingClick(object sender, int position)
+        {
+            var deviceData = deviceDataAdapter.DeviceDataList[position];
+            var device = bluetoothAdapter.GetRemoteDevice(deviceData.MacAddress);
+
+            deviceDataAdapter.StartPairingLoading(position);
+            if (deviceData.IsConnected)
+                IWBluetoothUtils.DisconnectProfile(bluetoothProvider.HeadsetProfile, device);
+            else
+                IWBluetoothUtils.ConnectProfile(bluetoothProvider.HeadsetProfile, device);
+        }
+
+        /// <summary>
+        /// The device's options: its nickname, shown over its name.
+        /// </summary>
+        private void OnOptionClick(object sender, int position)
+        {
+            var deviceData = deviceDataAdapter.DeviceDataList[position];
+            var nickNameText = new EditText(this) { Text = deviceData.NickName };
+
+            new AlertDialog.Builder(this)
+                .SetTitle(deviceData.DeviceName)
+                .SetView(nickNameText)
+                .SetPositiveButton("ok", (dialog, args) =>
+                {
+                    deviceData.NickName = nickNameText.Text;
+                    PreferencesHelper.SetDeviceOptionData(deviceData.MacAddress, PreferencesHelper.OPTION_NICKNAME_KEY, deviceData.NickName);
+                    deviceDataAdapter.NotifyItemChanged(position);
+                })
+                .SetNegativeButton("cancel", (dialog, args) => { })
+                .Create()
+                .Show();
+        }
+
+        private void OnBatteryLevelClick(object sender, int position)
+        {
+            if (position < 0)
+                return;
+
+            FirebaseEventManager.Instance.RefreshBattery();
+            RefreshBattery(position);
+        }
+
         public void OnServiceConnected(ComponentName name, IBinder service)
         {
+            if (service is BluetoothConnectService.BluetoothConnectBinder binder)
+            {
+                connectService = binder.service;
+                connectService.OnDeviceConnected += OnDeviceConnected;
+                connectService.OnBluetoothStateChanged += OnBluetoothStateChanged;
+            }
         }
 
         public void OnServiceDisconnected(ComponentName name)
         {
+            connectService = null;
+        }
+
+        private void OnDeviceConnected(object sender, DeviceConnectedEventArgs e)
+        {
+            int position = FindPosition(e.macAddress);
+            if (position < 0)
+                return;
+
+            var deviceData = deviceDataAdapter.DeviceDataList[position];
+            bool wasConnected = deviceData.IsConnected;
+            bool connected = e.state == ProfileState.Connected;
+
+            deviceData.IsBondLoading = false;
+            if (e.type == ProfileType.A2dp)
+                deviceData.IsA2DPConnected = connected;
+            // The link-level connect only adds a connection; a disconnect comes with the profile.
+            if (connected || e.type == ProfileType.A2dp)
+                deviceData.IsConnected = connected;
+            deviceDataAdapter.NotifyItemChanged(position);
+
+            if (!wasConnected && deviceData.IsConnected)
+                RefreshBattery(position);
+        }
+
+        private void OnBluetoothStateChanged(object sender, State state)
+        {
+            if (state == State.Off)
+            {
+                foreach (var deviceData in deviceDataAdapter.DeviceDataList)
+                {
+                    deviceData.IsConnected = false;
+                    deviceData.IsA2DPConnected = false;
+                }
+                deviceDataAdapter.NotifyDataSetChanged();
+            }
+            else if (state == State.On)
+            {
+                LoadDeviceList();
+                deviceDataAdapter.NotifyDataSetChanged();
+            }
         }
     }
 }

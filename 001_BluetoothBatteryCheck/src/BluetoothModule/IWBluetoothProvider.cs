@@ -38,6 +38,8 @@ namespace BluetoothBatteryCheck.BluetoothModule
             bluetoothAdapter.GetProfileProxy(Application.Context, this, ProfileType.A2dp);
         }
 
+        public BluetoothHeadset HeadsetProfile => headsetProfile;
+
         public bool IsReady => headsetProfile != null && a2dpProfile != null;
 
         public bool IsConnected(BluetoothDevice device)
