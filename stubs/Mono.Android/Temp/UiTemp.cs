@@ -7,6 +7,7 @@ namespace Android.Content
 {
     public abstract partial class Context : Java.Lang.Object
     {
+        public Android.Content.Res.Resources Resources => Android.Content.Res.Resources.App;
     }
 }
 

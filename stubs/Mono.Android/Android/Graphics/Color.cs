@@ -13,16 +13,6 @@ namespace Android.Graphics
             this.argb = argb;
         }
 
-        public Color(byte r, byte g, byte b, byte a)
-        {
-            argb = (a << 24) | (r << 16) | (g << 8) | b;
-        }
-
-        public byte A => (byte)((argb >> 24) & 0xFF);
-        public byte R => (byte)((argb >> 16) & 0xFF);
-        public byte G => (byte)((argb >> 8) & 0xFF);
-        public byte B => (byte)(argb & 0xFF);
-
         public static Color Transparent => new Color(0);
         public static Color White => new Color(unchecked((int)0xFFFFFFFF));
         public static Color Black => new Color(unchecked((int)0xFF000000));

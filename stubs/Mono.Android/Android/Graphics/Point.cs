@@ -3,10 +3,6 @@ namespace Android.Graphics
 {
     public partial class Point : Java.Lang.Object
     {
-        public Point()
-        {
-        }
-
         public Point(int x, int y)
         {
             X = x;

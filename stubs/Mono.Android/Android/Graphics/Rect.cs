@@ -22,23 +22,12 @@ namespace Android.Graphics
         public int Right { get; set; }
         public int Bottom { get; set; }
 
-        public bool IsEmpty => Left >= Right || Top >= Bottom;
-
-        public int Width() => Right - Left;
-
-        public int Height() => Bottom - Top;
-
         public void Set(int left, int top, int right, int bottom)
         {
             Left = left;
             Top = top;
             Right = right;
             Bottom = bottom;
-        }
-
-        public void Set(Rect src)
-        {
-            Set(src.Left, src.Top, src.Right, src.Bottom);
         }
 
         public bool Contains(int x, int y)

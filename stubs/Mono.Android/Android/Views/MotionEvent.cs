@@ -13,8 +13,6 @@ namespace Android.Views
 
         public MotionEventActions Action { get; set; }
 
-        public MotionEventActions ActionMasked => Action & MotionEventActions.Mask;
-
         public long DownTime { get; private set; }
 
         public long EventTime { get; private set; }

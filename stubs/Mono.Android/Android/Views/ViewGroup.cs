@@ -39,12 +39,6 @@ namespace Android.Views
                 children.Insert(index, child);
         }
 
-        public virtual void AddView(View child, LayoutParams layoutParams)
-        {
-            child.LayoutParameters = layoutParams;
-            AddView(child, -1);
-        }
-
         public virtual void RemoveView(View child)
         {
             if (children.Remove(child))
@@ -53,12 +47,6 @@ namespace Android.Views
                 if (touchTarget == child)
                     touchTarget = null;
             }
-        }
-
-        public virtual void RemoveAllViews()
-        {
-            foreach (var child in children.ToArray())
-                RemoveView(child);
         }
 
         internal override View FindViewTraversal(int id)
@@ -184,7 +172,6 @@ namespace Android.Views
         public partial class LayoutParams : Java.Lang.Object
         {
             public const int MatchParent = -1;
-            public const int FillParent = -1;
             public const int WrapContent = -2;
 
             public LayoutParams(int width, int height)

@@ -131,13 +131,6 @@ namespace Android.Content.Res
 
         public string GetResourceEntryName(int id) => Name(id).Name;
 
-        public string GetResourceTypeName(int id) => Name(id).Type;
-
-        public int GetIdentifier(string name, string defType, string defPackage)
-        {
-            return ids.TryGetValue((defType, name), out var id) ? id : 0;
-        }
-
         /// <summary>Stand-in only: the root element of a layout file, for LayoutInflater.</summary>
         internal XElement GetLayout(int id)
         {

@@ -18,8 +18,6 @@ namespace Android.Graphics.Drawables
 
         public bool IsRunning => running != null && !(OneShot && running.ElapsedMilliseconds >= TotalDuration);
 
-        public int NumberOfFrames => frames.Count;
-
         int TotalDuration
         {
             get
@@ -61,10 +59,6 @@ namespace Android.Graphics.Drawables
         {
             frames.Add((frame, duration));
         }
-
-        public Drawable GetFrame(int index) => frames[index].Frame;
-
-        public int GetDuration(int index) => frames[index].Duration;
 
         public void Start()
         {

@@ -81,9 +81,9 @@ namespace Android.Graphics.Drawables
         {
             var text = new StringBuilder(ResourceName ?? GetType().Name);
             if (TintColor.HasValue)
-                text.Append(" tint ").Append(TintColor.Value);
+                text.Append(" tint ").Append(TintColor.Value.ToString());
             if (FilterColor.HasValue)
-                text.Append(" filter ").Append(FilterColor.Value);
+                text.Append(" filter ").Append(FilterColor.Value.ToString());
             return text.ToString();
         }
 

@@ -13,10 +13,6 @@ namespace Android.Graphics.Drawables
                 this.layers.Add((-1, layer));
         }
 
-        public int NumberOfLayers => layers.Count;
-
-        public Drawable GetDrawable(int index) => layers[index].Layer;
-
         public void SetId(int index, int id)
         {
             layers[index] = (id, layers[index].Layer);

@@ -22,15 +22,12 @@ namespace Android.Views.Animations
 
         public event EventHandler<AnimationEndEventArgs> AnimationEnd;
 
-        public event EventHandler<AnimationStartEventArgs> AnimationStart;
-
         /// <summary>Stand-in only: how long the animation runs from its start, offset included.</summary>
         internal virtual long TotalTime => StartOffset + Duration;
 
         internal void Start(View view)
         {
             IsRunning = true;
-            AnimationStart?.Invoke(this, new AnimationStartEventArgs(this));
             new Handler(Looper.MainLooper).PostDelayed(() =>
             {
                 // an animation the view has dropped for another one never ends, as on Android
@@ -45,16 +42,6 @@ namespace Android.Views.Animations
         public partial class AnimationEndEventArgs : EventArgs
         {
             public AnimationEndEventArgs(Animation animation)
-            {
-                Animation = animation;
-            }
-
-            public Animation Animation { get; }
-        }
-
-        public partial class AnimationStartEventArgs : EventArgs
-        {
-            public AnimationStartEventArgs(Animation animation)
             {
                 Animation = animation;
             }

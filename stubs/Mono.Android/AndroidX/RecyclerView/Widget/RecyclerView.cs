@@ -47,35 +47,19 @@ namespace AndroidX.RecyclerView.Widget
             dataSetChanged = true;
         }
 
-        public Adapter GetAdapter() => adapter;
-
         public void SetLayoutManager(LayoutManager layout)
         {
             layoutManager = layout;
         }
-
-        public LayoutManager GetLayoutManager() => layoutManager;
 
         public void AddItemDecoration(ItemDecoration decor)
         {
             decorations.Add(decor);
         }
 
-        public void RemoveItemDecoration(ItemDecoration decor)
-        {
-            decorations.Remove(decor);
-        }
-
         public void AddOnItemTouchListener(IOnItemTouchListener listener)
         {
             itemTouchListeners.Add(listener);
-        }
-
-        public void RemoveOnItemTouchListener(IOnItemTouchListener listener)
-        {
-            itemTouchListeners.Remove(listener);
-            if (interceptingListener == listener)
-                interceptingListener = null;
         }
 
         /// <summary>Like Android: null while a data set change waits for the next layout pass.</summary>
@@ -362,8 +346,6 @@ namespace AndroidX.RecyclerView.Widget
             public View ItemView { get; }
 
             public int AdapterPosition { get; internal set; } = NoPosition;
-
-            public int LayoutPosition => AdapterPosition;
 
             public int ItemViewType { get; internal set; }
         }
