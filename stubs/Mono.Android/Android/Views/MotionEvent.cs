@@ -31,7 +31,14 @@ namespace Android.Views
 
         public static MotionEvent Obtain(MotionEvent other)
         {
-            return (MotionEvent)other.MemberwiseClone();
+            return new MotionEvent
+            {
+                DownTime = other.DownTime,
+                EventTime = other.EventTime,
+                Action = other.Action,
+                x = other.x,
+                y = other.y,
+            };
         }
 
         public float GetX() => x;

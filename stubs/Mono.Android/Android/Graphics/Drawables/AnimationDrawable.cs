@@ -78,13 +78,9 @@ namespace Android.Graphics.Drawables
             Current?.Draw(canvas);
         }
 
-        protected override Drawable Copy()
+        internal override Drawable NewInstance()
         {
-            var copy = (AnimationDrawable)base.Copy();
-            copy.frames = new List<(Drawable, int)>(frames);
-            copy.running = null;
-            copy.stoppedFrame = 0;
-            return copy;
+            return new AnimationDrawable { OneShot = OneShot, frames = new List<(Drawable, int)>(frames) };
         }
 
         public override string Describe()

@@ -3,7 +3,7 @@ namespace Android.Graphics.Drawables
 {
     public partial class ClipDrawable : Drawable
     {
-        Drawable drawable;
+        readonly Drawable drawable;
 
         internal ClipDrawable(Drawable drawable)
         {
@@ -17,11 +17,6 @@ namespace Android.Graphics.Drawables
             canvas.Record($"clip {Level / 100}% of {Describe()}");
         }
 
-        protected override Drawable Copy()
-        {
-            var copy = (ClipDrawable)base.Copy();
-            copy.drawable = drawable?.GetConstantState().NewDrawable();
-            return copy;
-        }
+        internal override Drawable NewInstance() => new ClipDrawable(drawable?.GetConstantState().NewDrawable());
     }
 }

@@ -10,6 +10,8 @@ namespace Android.Graphics.Drawables
 
         public Color Color { get; set; }
 
+        internal override Drawable NewInstance() => new ColorDrawable(Color);
+
         public override string Describe() => (ResourceName != null ? ResourceName + " " : "") + "color " + Color;
     }
 }

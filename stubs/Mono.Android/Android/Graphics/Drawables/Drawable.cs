@@ -68,10 +68,20 @@ namespace Android.Graphics.Drawables
             return this;
         }
 
-        /// <summary>Stand-in only: a copy with its own bounds (what NewDrawable hands back).</summary>
-        protected virtual Drawable Copy()
+        /// <summary>Stand-in only: a new drawable of the same kind and content (without the state kept below).</summary>
+        internal virtual Drawable NewInstance()
         {
-            var copy = (Drawable)MemberwiseClone();
+            throw new System.NotSupportedException(GetType().Name + " has no constant state to copy");
+        }
+
+        /// <summary>Stand-in only: a copy with its own bounds, tint and level (what NewDrawable hands back).</summary>
+        Drawable Copy()
+        {
+            var copy = NewInstance();
+            copy.ResourceName = ResourceName;
+            copy.TintColor = TintColor;
+            copy.FilterColor = FilterColor;
+            copy.Level = Level;
             copy.bounds = new Rect(bounds);
             return copy;
         }

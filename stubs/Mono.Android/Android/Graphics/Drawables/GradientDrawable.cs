@@ -6,5 +6,7 @@ namespace Android.Graphics.Drawables
         public GradientDrawable()
         {
         }
+
+        internal override Drawable NewInstance() => new GradientDrawable();
     }
 }

@@ -5,7 +5,7 @@ namespace Android.Graphics.Drawables
 {
     public partial class LayerDrawable : Drawable
     {
-        List<(int Id, Drawable Layer)> layers = new List<(int, Drawable)>();
+        readonly List<(int Id, Drawable Layer)> layers = new List<(int, Drawable)>();
 
         public LayerDrawable(Drawable[] layers)
         {
@@ -34,10 +34,9 @@ namespace Android.Graphics.Drawables
                 layer.Layer.Draw(canvas);
         }
 
-        protected override Drawable Copy()
+        internal override Drawable NewInstance()
         {
-            var copy = (LayerDrawable)base.Copy();
-            copy.layers = new List<(int, Drawable)>();
+            var copy = new LayerDrawable(new Drawable[0]);
             foreach (var layer in layers)
                 copy.layers.Add((layer.Id, layer.Layer.GetConstantState().NewDrawable()));
             return copy;

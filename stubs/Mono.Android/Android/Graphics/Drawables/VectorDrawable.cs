@@ -18,6 +18,8 @@ namespace Android.Graphics.Drawables
             this.height = height;
         }
 
+        internal override Drawable NewInstance() => new VectorDrawable(width, height);
+
         public override int IntrinsicWidth => width;
 
         public override int IntrinsicHeight => height;
