@@ -106,6 +106,7 @@ namespace Android.Views
 
         static Type FindRegistered(string jniName)
         {
+            LoadReferencedBindings();
             foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies())
             {
                 foreach (var type in LoadableTypes(assembly))
@@ -121,6 +122,28 @@ namespace Android.Views
                 }
             }
             return null;
+        }
+
+        // a binding library the app references is loaded only when first used; load it so its views can be found
+        static void LoadReferencedBindings()
+        {
+            var standIn = typeof(View).Assembly.GetName().Name;
+            foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                var references = assembly.GetReferencedAssemblies();
+                if (!references.Any(r => r.Name == standIn))
+                    continue;
+                foreach (var reference in references)
+                {
+                    try
+                    {
+                        Assembly.Load(reference);
+                    }
+                    catch (System.IO.IOException)
+                    {
+                    }
+                }
+            }
         }
 
         static Type FindOwn(string javaName)
