@@ -102,7 +102,7 @@ namespace Android.Graphics.Drawables
             public abstract Drawable NewDrawable();
         }
 
-        sealed class CopyState : ConstantState
+        sealed partial class CopyState : ConstantState
         {
             readonly Drawable source;
 

@@ -376,7 +376,7 @@ namespace AndroidX.RecyclerView.Widget
             }
         }
 
-        sealed class RecoverAnimation
+        sealed partial class RecoverAnimation
         {
             readonly Stopwatch clock = Stopwatch.StartNew();
             readonly float startX;
@@ -412,7 +412,7 @@ namespace AndroidX.RecyclerView.Widget
             }
         }
 
-        sealed class TouchListener : Java.Lang.Object, RecyclerView.IOnItemTouchListener
+        sealed partial class TouchListener : Java.Lang.Object, RecyclerView.IOnItemTouchListener
         {
             readonly ItemTouchHelper helper;
 
