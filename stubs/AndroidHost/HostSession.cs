@@ -330,10 +330,16 @@ namespace AndroidHost
         // Commands added by other parts of the host (Bluetooth, touches); false when none handled it.
         partial void RunExtra(string command, string rest, string[] args, ref bool handled);
 
+        partial void RunTouch(string command, string rest, string[] args, ref bool handled);
+
         bool RunMore(string command, string rest, string[] args)
         {
             bool handled = false;
             RunExtra(command, rest, args, ref handled);
+            if (!handled)
+            {
+                RunTouch(command, rest, args, ref handled);
+            }
             return handled;
         }
 

@@ -153,7 +153,10 @@ namespace Android.Content
                 }
                 Directory.CreateDirectory(Path.GetDirectoryName(path));
                 var temp = path + ".tmp";
-                new XDocument(new XDeclaration("1.0", "utf-8", "yes"), map).Save(temp);
+                using (var writer = new StreamWriter(temp, false, new System.Text.UTF8Encoding(false)))
+                {
+                    new XDocument(new XDeclaration("1.0", "utf-8", "yes"), map).Save(writer);
+                }
                 File.Move(temp, path, true);
                 return true;
             }
