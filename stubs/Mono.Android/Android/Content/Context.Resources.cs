@@ -4,13 +4,11 @@ namespace Android.Content
 {
     public abstract partial class Context
     {
-        // Until ui's Android.Content.Res.Resources is merged, reached by name.
-        static object AppResources => typeof(Context).Assembly.GetType("Android.Content.Res.Resources")?.GetProperty("App")?.GetValue(null);
+        public virtual Android.Content.Res.Resources Resources => Android.Content.Res.Resources.App;
 
         public virtual string GetString(int resId)
         {
-            var resources = AppResources ?? throw new System.InvalidOperationException("no app resources loaded");
-            return (string)resources.GetType().GetMethod("GetString", new[] { typeof(int) }).Invoke(resources, new object[] { resId });
+            return Resources.GetString(resId);
         }
     }
 }
