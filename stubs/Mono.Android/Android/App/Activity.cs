@@ -10,12 +10,15 @@ namespace Android.App
 {
     public partial class Activity : ContextWrapper
     {
-        readonly Handler uiHandler;
+        // The UI thread of the process that created the activity (after a restart, a dead one).
+        readonly Looper looper = Looper.MainLooper;
+        Handler uiHandler;
 
         public Activity()
         {
-            uiHandler = new Handler(Looper.MainLooper ?? throw new InvalidOperationException("no UI thread: Looper.PrepareMainLooper was not called"));
         }
+
+        Handler UiHandler => uiHandler ?? (uiHandler = new Handler(looper ?? throw new InvalidOperationException("no UI thread: Looper.PrepareMainLooper was not called")));
 
         /// <summary>The intent that started this activity.</summary>
         public Intent Intent { get; set; }
@@ -106,13 +109,13 @@ namespace Android.App
         /// <summary>Runs now when called on the UI thread, else posts to it.</summary>
         public void RunOnUiThread(Action action)
         {
-            if (uiHandler.Looper.IsCurrentThread)
+            if (UiHandler.Looper.IsCurrentThread)
             {
                 action();
             }
             else
             {
-                uiHandler.Post(action);
+                UiHandler.Post(action);
             }
         }
 
@@ -129,7 +132,7 @@ namespace Android.App
                 }
             }
             HostLog.Print("permissions requested (" + requestCode + "): " + string.Join(", ", permissions) + " -> " + (AppProcess.PermissionsGranted ? "granted" : "denied"));
-            uiHandler.Post(() => OnRequestPermissionsResult(requestCode, permissions, results));
+            UiHandler.Post(() => OnRequestPermissionsResult(requestCode, permissions, results));
         }
 
         /// <summary>True once a request was denied, as Android does after the first refusal.</summary>
