@@ -146,9 +146,10 @@ namespace AndroidHost
 
         void Frame()
         {
-            if (CurrentActivity != null)
+            var root = CurrentActivity?.ContentView;
+            if (root != null)
             {
-                UiBridge.Frame(CurrentActivity);
+                Android.Views.Screen.Frame(root);
             }
         }
 
@@ -164,7 +165,7 @@ namespace AndroidHost
             AppProcess.PermissionsGranted = permissionsGranted;
 
             appAssembly = appAssembly ?? LoadApp();
-            UiBridge.LoadResources(appAssembly, Path.Combine(baseDir, "Resources"));
+            Android.Content.Res.Resources.App = Android.Content.Res.Resources.Load(appAssembly, Path.Combine(baseDir, "Resources"));
 
             var application = manifest.ApplicationName == null ? new Application() : (Application)Activator.CreateInstance(FindJavaType(manifest.ApplicationName, typeof(Application)), true);
             application.Attach();
@@ -345,10 +346,16 @@ namespace AndroidHost
 
         void Screen()
         {
-            Print(CurrentActivity == null ? "(no activity)" : UiBridge.Describe(CurrentActivity));
+            var root = CurrentActivity?.ContentView;
+            Print(CurrentActivity == null ? "(no activity)" : root == null ? "(no content view)" : Android.Views.Screen.Describe(root));
             foreach (var dialog in Dialog.Showing)
             {
                 Print("dialog: " + dialog.Describe());
+                if (dialog is AlertDialog alert && alert.View != null)
+                {
+                    Android.Views.Screen.Frame(alert.View);
+                    Print(Android.Views.Screen.Describe(alert.View));
+                }
             }
         }
 
