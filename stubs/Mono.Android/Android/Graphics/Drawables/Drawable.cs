@@ -8,6 +8,10 @@ namespace Android.Graphics.Drawables
     {
         Rect bounds = new Rect();
 
+        protected Drawable()
+        {
+        }
+
         /// <summary>Stand-in only: the resource entry name this drawable was loaded from (null when made in code).</summary>
         public string ResourceName { get; set; }
 
