@@ -46,10 +46,29 @@ namespace BluetoothBatteryCheck.Tests
 
         public string Run(string command) => Host.Execute(command);
 
+        /// <summary>Runs on the app's UI thread, as the app's own code runs.</summary>
         public T OnUi<T>(Func<T> read)
         {
             T value = default;
-            Host.Run(() => value = read());
+            Exception failure = null;
+            using (var done = new ManualResetEventSlim())
+            {
+                new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(() =>
+                {
+                    try
+                    {
+                        value = read();
+                    }
+                    catch (Exception e)
+                    {
+                        failure = e;
+                    }
+                    done.Set();
+                });
+                done.Wait();
+            }
+            if (failure != null)
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
             return value;
         }
 
