@@ -6,11 +6,6 @@ namespace Android.Graphics.Drawables
 {
     public abstract partial class Drawable
     {
-        // declared here because the JNI constructor below takes the place of the implicit one
-        public Drawable()
-        {
-        }
-
         protected Drawable(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
