@@ -1,7 +1,9 @@
 // Stand-in only: the settings and records of the DalvaBex SDK's Java-side stand-in that the host and the
 // tests read or set (whether GDPR applies, failed ad loads, the SDK's lifecycle calls, dismissing a shown
 // interstitial).
+using System;
 using System.Collections.Generic;
+using Android.OS;
 
 namespace DalvaBexJava
 {
@@ -32,6 +34,76 @@ namespace DalvaBexJava
             }
         }
 
+        static readonly List<string> loads = new List<string>();
+
+        /// <summary>How many of the next banner loads fail (with NO_FILL); each failed load counts one down.</summary>
+        public static int FailingBannerLoads { get; set; }
+
+        /// <summary>How many of the next interstitial loads fail (with NO_FILL); each failed load counts one down.</summary>
+        public static int FailingInterstitialLoads { get; set; }
+
+        /// <summary>Every ad load asked for, as "banner UNIT_ID" or "interstitial UNIT_ID", in order.</summary>
+        public static IReadOnlyList<string> Loads
+        {
+            get
+            {
+                lock (loads)
+                {
+                    return loads.ToArray();
+                }
+            }
+        }
+
+        /// <summary>The interstitial being shown, if any.</summary>
+        public static com.dalvabex.mobileads.DalvaBexInterstitial ShowingInterstitial { get; internal set; }
+
+        /// <summary>The user closes the shown interstitial (the host's back): true if one was showing.</summary>
+        public static bool Dismiss()
+        {
+            var shown = ShowingInterstitial;
+            if (shown == null)
+                return false;
+            ShowingInterstitial = null;
+            shown.Dismissed();
+            return true;
+        }
+
+        internal static void RecordLoad(string load)
+        {
+            lock (loads)
+            {
+                loads.Add(load);
+            }
+        }
+
+        internal static bool TakeFailure(bool interstitial)
+        {
+            lock (loads)
+            {
+                if (interstitial && FailingInterstitialLoads > 0)
+                {
+                    FailingInterstitialLoads--;
+                    return true;
+                }
+                if (!interstitial && FailingBannerLoads > 0)
+                {
+                    FailingBannerLoads--;
+                    return true;
+                }
+                return false;
+            }
+        }
+
+        /// <summary>Runs the work on the app's main thread after the current message (as the SDK answers its network work), or now without a main looper.</summary>
+        internal static void Post(Action work)
+        {
+            var looper = Looper.MainLooper;
+            if (looper == null)
+                work();
+            else
+                new Handler(looper).Post(work);
+        }
+
         /// <summary>Puts the stand-in back to a first start: GDPR applies, nothing recorded, no SDK state.</summary>
         public static void Reset()
         {
@@ -40,6 +112,13 @@ namespace DalvaBexJava
             {
                 lifecycle.Clear();
             }
+            lock (loads)
+            {
+                loads.Clear();
+                FailingBannerLoads = 0;
+                FailingInterstitialLoads = 0;
+            }
+            ShowingInterstitial = null;
             com.dalvabex.common.DalvaBex.Reset();
         }
     }

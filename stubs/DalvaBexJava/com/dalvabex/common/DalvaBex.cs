@@ -1,5 +1,6 @@
 // Stand-in for the Java class com.dalvabex.common.DalvaBex: the SDK's static entry (its personal information
-// manager, start, and the activity lifecycle calls, which it records).
+// manager, start, and the activity lifecycle calls, which it records). Its state belongs to the app's process:
+// a new Application (the host's restart) starts it afresh.
 using Android.App;
 using Android.Content;
 using DalvaBexJava;
@@ -13,12 +14,72 @@ namespace com.dalvabex.common
     {
         static readonly object gate = new object();
         static PersonalInfoManager personalInfoManager;
+        static SdkConfiguration configuration;
+        static bool initialized;
+        static Context process;
+
+        /// <summary>Forgets the state of an earlier process once the app runs with a new Application.</summary>
+        static void EnsureProcess()
+        {
+            var current = Application.Context;
+            if (ReferenceEquals(current, process))
+                return;
+            process = current;
+            personalInfoManager = null;
+            configuration = null;
+            initialized = false;
+            StandIn.ShowingInterstitial = null;
+        }
+
+        /// <summary>Starts the SDK with the configuration; the listener hears onInitializationFinished once it has started.</summary>
+        public static void initializeSdk(Context context, SdkConfiguration sdkConfiguration, object sdkInitializationListener)
+        {
+            lock (gate)
+            {
+                EnsureProcess();
+                configuration = sdkConfiguration;
+                if (personalInfoManager == null)
+                    personalInfoManager = new PersonalInfoManager(context, sdkConfiguration?.getAdUnitId(), null);
+            }
+            StandIn.RecordLifecycle("initializeSdk " + sdkConfiguration?.getAdUnitId());
+            StandIn.Post(() =>
+            {
+                lock (gate)
+                {
+                    initialized = true;
+                }
+                if (sdkInitializationListener != null)
+                    JavaVM.Call(sdkInitializationListener, "onInitializationFinished", "()V");
+            });
+        }
+
+        public static bool isSdkInitialized()
+        {
+            lock (gate)
+            {
+                EnsureProcess();
+                return initialized;
+            }
+        }
+
+        /// <summary>Stand-in only: the configuration the SDK was started with.</summary>
+        public static SdkConfiguration Configuration
+        {
+            get
+            {
+                lock (gate)
+                {
+                    return configuration;
+                }
+            }
+        }
 
         /// <summary>The one PersonalInfoManager, made on first use with the application context.</summary>
         public static PersonalInfoManager getPersonalInformationManager()
         {
             lock (gate)
             {
+                EnsureProcess();
                 if (personalInfoManager == null)
                     personalInfoManager = new PersonalInfoManager(Application.Context, null, null);
                 return personalInfoManager;
@@ -35,7 +96,10 @@ namespace com.dalvabex.common
         {
             lock (gate)
             {
+                process = null;
                 personalInfoManager = null;
+                configuration = null;
+                initialized = false;
             }
         }
     }

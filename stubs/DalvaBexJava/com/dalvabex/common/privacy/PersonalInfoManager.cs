@@ -1,6 +1,7 @@
 // Stand-in for the Java class com.dalvabex.common.privacy.PersonalInfoManager: whether GDPR applies (a
 // stand-in setting), the consent status and its listeners, and the consent dialog (loaded, then shown by
-// starting com.dalvabex.common.privacy.ConsentDialogActivity).
+// starting com.dalvabex.common.privacy.ConsentDialogActivity). The consent status is kept in the app's shared
+// preferences ("com.dalvabex.privacy"), so it survives a restart.
 using System.Collections.Generic;
 using Android.Content;
 using DalvaBexJava;
@@ -13,6 +14,8 @@ namespace com.dalvabex.common.privacy
     public partial class PersonalInfoManager
     {
         public const string ConsentDialogActivityName = "com.dalvabex.common.privacy.ConsentDialogActivity";
+        const string PreferencesName = "com.dalvabex.privacy";
+        const string StatusKey = "consent_status";
 
         readonly Context context;
         readonly string adUnitId;
@@ -25,8 +28,11 @@ namespace com.dalvabex.common.privacy
         {
             this.context = context;
             this.adUnitId = adUnitId;
+            var saved = context?.GetSharedPreferences(PreferencesName, FileCreationMode.Private).GetString(StatusKey, null);
+            if (saved != null)
+                status = ConsentStatus.fromString(saved);
             if (sdkInitializationListener != null)
-                JavaVM.Call(sdkInitializationListener, "onInitializationFinished", "()V");
+                StandIn.Post(() => JavaVM.Call(sdkInitializationListener, "onInitializationFinished", "()V"));
         }
 
         public string AdUnitId => adUnitId;
@@ -62,9 +68,12 @@ namespace com.dalvabex.common.privacy
                     JavaVM.Call(consentDialogListener, "onConsentDialogLoadFailed", "(Lcom/dalvabex/mobileads/DalvaBexErrorCode;)V", DalvaBexErrorCode.GDPR_DOES_NOT_APPLY);
                 return;
             }
-            dialogReady = true;
-            if (consentDialogListener != null)
-                JavaVM.Call(consentDialogListener, "onConsentDialogLoaded", "()V");
+            StandIn.Post(() =>
+            {
+                dialogReady = true;
+                if (consentDialogListener != null)
+                    JavaVM.Call(consentDialogListener, "onConsentDialogLoaded", "()V");
+            });
         }
 
         /// <summary>Shows a loaded dialog by starting its activity; false when none is loaded.</summary>
@@ -108,6 +117,7 @@ namespace com.dalvabex.common.privacy
             if (oldStatus == newStatus)
                 return;
             status = newStatus;
+            context?.GetSharedPreferences(PreferencesName, FileCreationMode.Private).Edit().PutString(StatusKey, newStatus.getValue()).Commit();
             object[] listeners;
             lock (statusListeners)
             {
