@@ -1,0 +1,88 @@
+// The example's jobs: each drives one part of the binding and returns a line describing the result.
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+using Com.Dalvabex.Common.Logging;
+using Com.Dalvabex.Common.Privacy;
+
+namespace DalvaBexExample
+{
+    public static partial class Jobs
+    {
+        /// <summary>A logger the SDK calls back (a managed object the Java side holds).</summary>
+        sealed class ListLogger : Java.Lang.Object, IDalvaBexLogger
+        {
+            public readonly List<string> Lines = new List<string>();
+
+            public void Log(string className, string methodName, string identifier, string message) => Lines.Add($"{methodName}/{identifier}: {message}");
+        }
+
+        /// <summary>1. DalvaBexLog with a log level; an added logger receives each event's message that the level lets through.</summary>
+        public static string Logging()
+        {
+            var logger = new ListLogger();
+            DalvaBexLog.SetLogLevel(DalvaBexLog.LogLevel.Info);
+            DalvaBexLog.AddLogger(logger, DalvaBexLog.LogLevel.Debug);
+            DalvaBexLog.Log(DalvaBexLog.SdkLogEvent.InitFinished, "example");
+            DalvaBexLog.Log("unit-1", DalvaBexLog.AdLogEvent.LoadSuccess);
+            DalvaBexLog.D("a debug line below the INFO level");
+            DalvaBexLog.SetLogLevel(DalvaBexLog.LogLevel.Debug);
+            DalvaBexLog.D("a debug line at the DEBUG level");
+            var level = DalvaBexLog.GetLogLevel();
+            return $"level {level.Name()} ({level.IntValue()}), logger got [{string.Join("; ", logger.Lines)}]";
+        }
+
+        /// <summary>The consent dialog URL generator wrapped from a Java object made through its constructor (it has no bound one).</summary>
+        sealed class DialogUrlGenerator : ConsentDialogUrlGenerator
+        {
+            DialogUrlGenerator(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
+            {
+            }
+
+            public static DialogUrlGenerator Create(string adUnitId, string currentConsentStatus)
+            {
+                IntPtr cls = JNIEnv.FindClass("com/dalvabex/common/privacy/ConsentDialogUrlGenerator");
+                IntPtr ctor = JNIEnv.GetMethodID(cls, "<init>", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)V");
+                IntPtr unit = JNIEnv.NewString(adUnitId), status = JNIEnv.NewString(currentConsentStatus);
+                try
+                {
+                    IntPtr handle = JNIEnv.NewObject(cls, ctor, new JValue(IntPtr.Zero), new JValue(unit), new JValue(status));
+                    return new DialogUrlGenerator(handle, JniHandleOwnership.TransferLocalRef);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(unit);
+                    JNIEnv.DeleteLocalRef(status);
+                }
+            }
+
+            public DialogUrlGenerator Versions(string privacyPolicy, string vendorList, bool gdprApplies)
+            {
+                WithConsentedPrivacyPolicyVersion(privacyPolicy);
+                WithConsentedVendorListVersion(vendorList);
+                WithGdprApplies(new Java.Lang.Boolean(gdprApplies));
+                return this;
+            }
+        }
+
+        /// <summary>2. A sync response built with its builder hands back what was set; both URL generators make URLs from what they were given.</summary>
+        public static string ConsentSync()
+        {
+            var response = new SyncResponse.Builder()
+                .SetIsGdprRegion("1")
+                .SetCurrentVendorListVersion("12")
+                .SetCurrentPrivacyPolicyLink("https://example.com/privacy")
+                .SetCallAgainAfterSecs("300")
+                .Build();
+            var syncUrl = new SyncUrlGenerator(null, ConsentStatus.Unknown.Value)
+                .WithAdUnitId("unit-1")
+                .WithLastConsentStatus(ConsentStatus.ExplicitNo)
+                .WithGdprApplies(new Java.Lang.Boolean(true))
+                .GenerateUrlString("ads.example.com");
+            var dialogUrl = DialogUrlGenerator.Create("unit-1", ConsentStatus.ExplicitYes.Value)
+                .Versions("3", "12", true)
+                .GenerateUrlString("ads.example.com");
+            return $"response gdpr region {response.IsGdprRegion}, vendor list {response.CurrentVendorListVersion}, call again after {response.CallAgainAfterSecs}s; sync {syncUrl}; dialog {dialogUrl}";
+        }
+    }
+}
