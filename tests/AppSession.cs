@@ -18,7 +18,7 @@ namespace BluetoothBatteryCheck.Tests
     /// <summary>
     /// The app started in the host the way the phone starts it, with a device file written from lines.
     /// </summary>
-    sealed class AppSession : IDisposable
+    public sealed class AppSession : IDisposable
     {
         public readonly HostSession Host;
 
