@@ -191,10 +191,13 @@ namespace BluetoothBatteryCheck.Activitys
             var device = bluetoothAdapter.GetRemoteDevice(deviceData.MacAddress);
 
             deviceDataAdapter.StartPairingLoading(position);
-            if (deviceData.IsConnected)
-                IWBluetoothUtils.DisconnectProfile(bluetoothProvider.HeadsetProfile, device);
-            else
-                IWBluetoothUtils.ConnectProfile(bluetoothProvider.HeadsetProfile, device);
+            foreach (IBluetoothProfile profile in new IBluetoothProfile[] { bluetoothProvider.A2dpProfile, bluetoothProvider.HeadsetProfile })
+            {
+                if (deviceData.IsConnected)
+                    IWBluetoothUtils.DisconnectProfile(profile, device);
+                else
+                    IWBluetoothUtils.ConnectProfile(profile, device);
+            }
         }
 
         /// <summary>

@@ -40,6 +40,8 @@ namespace BluetoothBatteryCheck.BluetoothModule
 
         public BluetoothHeadset HeadsetProfile => headsetProfile;
 
+        public BluetoothA2dp A2dpProfile => a2dpProfile;
+
         public bool IsReady => headsetProfile != null && a2dpProfile != null;
 
         public bool IsConnected(BluetoothDevice device)

@@ -33,28 +33,28 @@ namespace BluetoothBatteryCheck.BluetoothModule
         }
 
         /// <summary>
-        /// The headset's connect and disconnect are hidden, so they are called by reflection.
+        /// A profile's connect and disconnect are hidden, so they are called by reflection.
         /// </summary>
-        public static bool ConnectProfile(BluetoothHeadset profile, BluetoothDevice device)
+        public static bool ConnectProfile(IBluetoothProfile profile, BluetoothDevice device)
         {
             return InvokeProfileMethod(profile, "connect", device);
         }
 
-        public static bool DisconnectProfile(BluetoothHeadset profile, BluetoothDevice device)
+        public static bool DisconnectProfile(IBluetoothProfile profile, BluetoothDevice device)
         {
             return InvokeProfileMethod(profile, "disconnect", device);
         }
 
-        private static bool InvokeProfileMethod(BluetoothHeadset profile, string name, BluetoothDevice device)
+        private static bool InvokeProfileMethod(IBluetoothProfile profile, string name, BluetoothDevice device)
         {
             if (profile == null || device == null)
                 return false;
 
             try
             {
-                Method method = Java.Lang.Class.FromType(typeof(BluetoothHeadset)).GetMethod(name, Java.Lang.Class.FromType(typeof(BluetoothDevice)));
+                Method method = Java.Lang.Class.FromType(profile.GetType()).GetMethod(name, Java.Lang.Class.FromType(typeof(BluetoothDevice)));
                 method.Accessible = true;
-                method.Invoke(profile, device);
+                method.Invoke((Java.Lang.Object)profile, device);
                 return true;
             }
             catch
