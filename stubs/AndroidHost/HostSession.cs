@@ -19,6 +19,9 @@ namespace AndroidHost
     {
         const int FrameMillis = 16;
 
+        // Whether the app's code already ran in this .NET process (an earlier session or before a restart).
+        static bool appStarted;
+
         readonly string dataDir;
         readonly bool permissionsGranted;
         readonly string baseDir;
@@ -64,6 +67,7 @@ namespace AndroidHost
             Directory.CreateDirectory(dataDir);
             var session = new HostSession(dataDir, permissionsGranted);
             HostLog.Written += session.Written;
+            AppProcess.ResetPhone();
             DeviceFile.Load(deviceFile);
             try
             {
@@ -165,6 +169,11 @@ namespace AndroidHost
             AppProcess.PermissionsGranted = permissionsGranted;
 
             appAssembly = appAssembly ?? LoadApp();
+            if (appStarted)
+            {
+                ResetAppStatics();
+            }
+            appStarted = true;
             Android.Content.Res.Resources.App = Android.Content.Res.Resources.Load(appAssembly, Path.Combine(baseDir, "Resources"));
 
             var application = manifest.ApplicationName == null ? new Application() : (Application)Activator.CreateInstance(FindJavaType(manifest.ApplicationName, typeof(Application)), true);
@@ -459,7 +468,6 @@ namespace AndroidHost
             }
             CurrentActivity = null;
             AppProcess.Reset();
-            ResetAppStatics();
             Print("process restarted");
             Boot();
         }

@@ -19,11 +19,22 @@ namespace Android.App
         /// <summary>Raised by Reset so each part of the stand-in drops its per-process state.</summary>
         internal static event Action Resetting;
 
+        /// <summary>Raised by ResetPhone so the phone-wide records (analytics sent, notifications, started activities,
+        /// installed apps, permission answers) start empty.</summary>
+        internal static event Action PhoneResetting;
+
         /// <summary>Drops the state of the running process (receivers, services, dialogs, cached preferences, the
         /// Application). The data folder and the Bluetooth devices stay.</summary>
         public static void Reset()
         {
             Resetting?.Invoke();
+        }
+
+        /// <summary>A new phone: the process state and the phone-wide records are dropped (used when a host session starts).</summary>
+        public static void ResetPhone()
+        {
+            Reset();
+            PhoneResetting?.Invoke();
         }
     }
 }

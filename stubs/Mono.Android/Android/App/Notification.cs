@@ -101,6 +101,21 @@ namespace Android.App
         static readonly Dictionary<int, Notification> posted = new Dictionary<int, Notification>();
         static readonly Dictionary<string, NotificationChannel> channels = new Dictionary<string, NotificationChannel>();
 
+        static NotificationManager()
+        {
+            AppProcess.PhoneResetting += () =>
+            {
+                lock (posted)
+                {
+                    posted.Clear();
+                }
+                lock (channels)
+                {
+                    channels.Clear();
+                }
+            };
+        }
+
         internal NotificationManager()
         {
         }

@@ -9,6 +9,17 @@ namespace Android.Content
     {
         static readonly HashSet<string> denied = new HashSet<string>();
 
+        static Permissions()
+        {
+            Android.App.AppProcess.PhoneResetting += () =>
+            {
+                lock (denied)
+                {
+                    denied.Clear();
+                }
+            };
+        }
+
         public static Permission Check(string permission) => Android.App.AppProcess.PermissionsGranted ? Permission.Granted : Permission.Denied;
 
         public static void RecordDenied(string permission)

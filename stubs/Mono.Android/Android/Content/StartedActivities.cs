@@ -8,6 +8,17 @@ namespace Android.Content
     {
         static readonly List<Intent> started = new List<Intent>();
 
+        static StartedActivities()
+        {
+            Android.App.AppProcess.PhoneResetting += () =>
+            {
+                lock (started)
+                {
+                    started.Clear();
+                }
+            };
+        }
+
         /// <summary>Stand-in only: every intent passed to StartActivity, in order.</summary>
         public static IReadOnlyList<Intent> All
         {

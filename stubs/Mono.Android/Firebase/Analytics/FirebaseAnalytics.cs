@@ -13,6 +13,22 @@ namespace Firebase.Analytics
         bool enabled = true;
         Bundle defaults;
 
+        static FirebaseAnalytics()
+        {
+            Android.App.AppProcess.Resetting += () =>
+            {
+                instance.enabled = true;
+                instance.defaults = null;
+            };
+            Android.App.AppProcess.PhoneResetting += () =>
+            {
+                lock (logged)
+                {
+                    logged.Clear();
+                }
+            };
+        }
+
         FirebaseAnalytics()
         {
         }

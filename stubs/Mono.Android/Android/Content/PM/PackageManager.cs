@@ -11,6 +11,17 @@ namespace Android.Content.PM
 
         internal static readonly PackageManager Instance = new PackageManager();
 
+        static PackageManager()
+        {
+            Android.App.AppProcess.PhoneResetting += () =>
+            {
+                lock (installed)
+                {
+                    installed.Clear();
+                }
+            };
+        }
+
         PackageManager()
         {
         }
