@@ -1,8 +1,7 @@
 // Stand-in for java.io.IOException: an I/O failure reported by a Java API (e.g. BluetoothSocket.connect).
-// Written by platform because jni had none yet; jni may move it under Java.Lang.Exception.
 namespace Java.IO
 {
-    public partial class IOException : System.Exception
+    public partial class IOException : Java.Lang.Exception
     {
         public IOException()
         {

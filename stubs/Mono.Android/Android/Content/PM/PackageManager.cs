@@ -70,7 +70,7 @@ namespace Android.Content.PM
             return new Intent(Intent.ActionMain) { Package = packageName };
         }
 
-        public partial class NameNotFoundException : Exception
+        public partial class NameNotFoundException : Android.Util.AndroidException
         {
             public NameNotFoundException()
             {

@@ -46,15 +46,12 @@ namespace Java.Lang.Reflect
                     return null;
                 case Java.Lang.Object o:
                     return o;
+                case int i:
+                    return new Java.Lang.Integer(i);
+                case bool b:
+                    return new Java.Lang.Boolean(b);
                 default:
-                    var boxType = value is int ? "Java.Lang.Integer" : value is bool ? "Java.Lang.Boolean" : null;
-                    var type = boxType == null ? null : typeof(Method).Assembly.GetType(boxType);
-                    var ctor = type?.GetConstructor(new[] { value.GetType() });
-                    if (ctor == null)
-                    {
-                        throw new NotSupportedException("no Java box for " + value.GetType());
-                    }
-                    return (Java.Lang.Object)ctor.Invoke(new[] { value });
+                    throw new NotSupportedException("no Java box for " + value.GetType());
             }
         }
     }
