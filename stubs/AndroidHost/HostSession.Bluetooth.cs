@@ -1,5 +1,6 @@
 // Host side: the commands that change the stand-in radio and devices (connect MAC, disconnect MAC, bluetooth on|off);
 // the broadcasts they send reach the app's receivers on the UI thread.
+using System.Linq;
 using Android.Bluetooth;
 
 namespace AndroidHost
@@ -8,6 +9,12 @@ namespace AndroidHost
     {
         partial void RunExtra(string command, string rest, string[] args, ref bool handled)
         {
+            if ((command == "connect" || command == "disconnect") && DeviceFile.Devices.All(d => d.Address != args[0].ToUpperInvariant()))
+            {
+                handled = true;
+                Print("no device " + args[0] + " in the device file");
+                return;
+            }
             switch (command)
             {
                 case "connect":

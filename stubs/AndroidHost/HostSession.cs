@@ -335,6 +335,11 @@ namespace AndroidHost
             {
                 Print("bad arguments: " + commandLine);
             }
+            catch (Exception e)
+            {
+                // the app's code threw on the UI thread: on the phone, a crash
+                Print("FATAL EXCEPTION: " + e);
+            }
         }
 
         // Commands added by other parts of the host (Bluetooth, touches); false when none handled it.
