@@ -37,8 +37,16 @@ namespace Android.Content
 
         public virtual void SendBroadcast(Intent intent) => Broadcasts.Send(intent);
 
-        /// <summary>The phone opens another app's or the system's screen: recorded and printed.</summary>
-        public virtual void StartActivity(Intent intent) => StartedActivities.Record(intent);
+        /// <summary>The phone opens another app's or the system's screen: recorded and printed. Outside an activity the
+        /// intent must carry NewTask, as Android requires.</summary>
+        public virtual void StartActivity(Intent intent)
+        {
+            if (!(this is Activity) && (intent.Flags & ActivityFlags.NewTask) == 0)
+            {
+                throw new Android.Util.AndroidRuntimeException("Calling startActivity() from outside of an Activity context requires the FLAG_ACTIVITY_NEW_TASK flag.");
+            }
+            StartedActivities.Record(intent);
+        }
 
         public virtual Permission CheckSelfPermission(string permission) => Permissions.Check(permission);
 
