@@ -25,8 +25,6 @@ namespace Android.App
 
         public bool IsFinishing { get; private set; }
 
-        public bool IsDestroyed { get; private set; }
-
         /// <summary>Stand-in only: the lifecycle state the host has brought it to.</summary>
         public string LifecycleState { get; private set; } = "initialized";
 
@@ -102,7 +100,6 @@ namespace Android.App
         public void PerformDestroy()
         {
             OnDestroy();
-            IsDestroyed = true;
             LifecycleState = "destroyed";
         }
 

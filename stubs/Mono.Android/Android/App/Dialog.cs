@@ -38,17 +38,6 @@ namespace Android.App
             }
         }
 
-        public bool IsShowing
-        {
-            get
-            {
-                lock (showing)
-                {
-                    return showing.Contains(this);
-                }
-            }
-        }
-
         public virtual void Show()
         {
             lock (showing)

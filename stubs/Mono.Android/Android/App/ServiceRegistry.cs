@@ -155,31 +155,6 @@ namespace Android.App
             }
         }
 
-        public static void Unbind(IServiceConnection connection)
-        {
-            lock (gate)
-            {
-                var record = records.Find(r => r.Bindings.Exists(b => b.Connection == connection));
-                if (record == null)
-                {
-                    throw new ArgumentException("Service not registered: " + connection);
-                }
-                record.Bindings.RemoveAll(b => b.Connection == connection);
-                if (record.Bindings.Count == 0)
-                {
-                    var intent = record.BindIntent;
-                    Ui.Post(() =>
-                    {
-                        if (!record.Destroyed && record.BinderRequested)
-                        {
-                            record.Instance.OnUnbind(intent);
-                        }
-                    });
-                }
-                DestroyIfUnused(record);
-            }
-        }
-
         public static bool Stop(Intent intent)
         {
             var type = TypeOf(intent);

@@ -21,8 +21,6 @@ namespace Android.Bluetooth
 
         public bool IsEnabled => DeviceFile.RadioOn;
 
-        public State State => DeviceFile.RadioOn ? State.On : State.Off;
-
         /// <summary>The bonded devices; empty while the radio is off, as Android returns.</summary>
         public ICollection<BluetoothDevice> BondedDevices => DeviceFile.Bonded();
 
@@ -79,10 +77,6 @@ namespace Android.Bluetooth
             }
             new Handler(looper).Post(() => listener.OnServiceConnected(profile, proxy));
             return true;
-        }
-
-        public void CloseProfileProxy(ProfileType profile, IBluetoothProfile proxy)
-        {
         }
     }
 }

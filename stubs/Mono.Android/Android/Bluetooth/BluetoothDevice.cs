@@ -28,8 +28,6 @@ namespace Android.Bluetooth
 
         public BluetoothClass BluetoothClass => DeviceFile.RadioOn && Known != null ? new BluetoothClass(Known.Class) : null;
 
-        public Bond BondState => Known?.Bonded == true ? Bond.Bonded : Bond.None;
-
         /// <summary>The cached service UUIDs, or null when none are known.</summary>
         public ParcelUuid[] GetUuids()
         {

@@ -1,5 +1,5 @@
 // Stand-in for Xamarin's Android.Bluetooth enums: ProfileType (BluetoothProfile.HEADSET...), ProfileState
-// (STATE_*), State (BluetoothAdapter.STATE_*), Bond (BOND_*), MajorDeviceClass and DeviceClass (BluetoothClass).
+// (STATE_*), State (BluetoothAdapter.STATE_*), MajorDeviceClass and DeviceClass (BluetoothClass).
 namespace Android.Bluetooth
 {
     public enum ProfileType
@@ -29,13 +29,6 @@ namespace Android.Bluetooth
         TurningOn = 11,
         On = 12,
         TurningOff = 13,
-    }
-
-    public enum Bond
-    {
-        None = 10,
-        Bonding = 11,
-        Bonded = 12,
     }
 
     public enum MajorDeviceClass

@@ -13,8 +13,6 @@ namespace Android.Bluetooth
     public partial interface IBluetoothProfile : Android.Runtime.IJavaObject
     {
         IList<BluetoothDevice> ConnectedDevices { get; }
-
-        ProfileState GetConnectionState(BluetoothDevice device);
     }
 
     public partial interface IBluetoothProfileServiceListener : Android.Runtime.IJavaObject

@@ -15,8 +15,6 @@ namespace Android.Bluetooth
 
         public IList<BluetoothDevice> ConnectedDevices => DeviceFile.ConnectedOver(ProfileType.Headset);
 
-        public ProfileState GetConnectionState(BluetoothDevice device) => DeviceFile.StateOver(device, ProfileType.Headset);
-
         // Hidden API (@hide boolean connect(BluetoothDevice)): found by Class.GetMethod("connect", ...).
         internal bool Connect(BluetoothDevice device) => DeviceFile.ConnectProfile(device.Address, ProfileType.Headset);
 
@@ -33,7 +31,5 @@ namespace Android.Bluetooth
         }
 
         public IList<BluetoothDevice> ConnectedDevices => DeviceFile.ConnectedOver(ProfileType.A2dp);
-
-        public ProfileState GetConnectionState(BluetoothDevice device) => DeviceFile.StateOver(device, ProfileType.A2dp);
     }
 }

@@ -289,12 +289,6 @@ namespace Android.Bluetooth
             }
         }
 
-        internal static ProfileState StateOver(BluetoothDevice device, ProfileType profile)
-        {
-            var known = Find(device.Address);
-            return RadioOn && known != null && known.Connected.Contains(profile) ? ProfileState.Connected : ProfileState.Disconnected;
-        }
-
         static void Send(Intent intent)
         {
             var context = Application.Context;

@@ -18,8 +18,6 @@ namespace Android.Content
 
         public virtual string PackageName => AppProcess.PackageName;
 
-        public virtual Context ApplicationContext => Application.Context;
-
         public virtual PackageManager PackageManager => PackageManager.Instance;
 
         public virtual ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode) => SharedPreferences.Open(name);
@@ -57,7 +55,5 @@ namespace Android.Content
         public virtual bool StopService(Intent service) => Services.Stop(service);
 
         public virtual bool BindService(Intent service, IServiceConnection conn, Bind flags) => Services.Bind(service, conn, flags);
-
-        public virtual void UnbindService(IServiceConnection conn) => Services.Unbind(conn);
     }
 }

@@ -17,8 +17,6 @@ namespace Android.Content
         bool GetBoolean(string key, bool defValue);
 
         int GetInt(string key, int defValue);
-
-        bool Contains(string key);
     }
 
     public partial interface ISharedPreferencesEditor : Android.Runtime.IJavaObject
@@ -29,11 +27,7 @@ namespace Android.Content
 
         ISharedPreferencesEditor PutInt(string key, int value);
 
-        ISharedPreferencesEditor Remove(string key);
-
         bool Commit();
-
-        void Apply();
     }
 
     public enum FileCreationMode
@@ -113,14 +107,6 @@ namespace Android.Content
 
         public int GetInt(string key, int defValue) => Get(key, defValue);
 
-        public bool Contains(string key)
-        {
-            lock (gate)
-            {
-                return values.ContainsKey(key);
-            }
-        }
-
         public ISharedPreferencesEditor Edit() => new Editor(this);
 
         bool Write(Dictionary<string, object> changes, HashSet<string> removals)
@@ -186,7 +172,8 @@ namespace Android.Content
 
             public ISharedPreferencesEditor PutInt(string key, int value) => Put(key, value);
 
-            public ISharedPreferencesEditor Remove(string key)
+            // putString(key, null) removes the key, as on Android.
+            ISharedPreferencesEditor Remove(string key)
             {
                 changes.Remove(key);
                 removals.Add(key);
@@ -194,8 +181,6 @@ namespace Android.Content
             }
 
             public bool Commit() => owner.Write(changes, removals);
-
-            public void Apply() => owner.Write(changes, removals);
         }
     }
 }

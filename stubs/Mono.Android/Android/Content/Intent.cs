@@ -11,10 +11,6 @@ namespace Android.Content
 
         readonly Dictionary<string, object> extras = new Dictionary<string, object>();
 
-        public Intent()
-        {
-        }
-
         public Intent(string action)
         {
             Action = action;
@@ -51,19 +47,7 @@ namespace Android.Content
             return this;
         }
 
-        public Intent SetFlags(ActivityFlags flags)
-        {
-            Flags = flags;
-            return this;
-        }
-
         public Intent PutExtra(string name, int value)
-        {
-            extras[name] = value;
-            return this;
-        }
-
-        public Intent PutExtra(string name, string value)
         {
             extras[name] = value;
             return this;
@@ -77,11 +61,7 @@ namespace Android.Content
 
         public int GetIntExtra(string name, int defaultValue) => extras.TryGetValue(name, out var v) && v is int i ? i : defaultValue;
 
-        public string GetStringExtra(string name) => extras.TryGetValue(name, out var v) ? v as string : null;
-
         public Java.Lang.Object GetParcelableExtra(string name) => extras.TryGetValue(name, out var v) ? v as Java.Lang.Object : null;
-
-        public bool HasExtra(string name) => extras.ContainsKey(name);
 
         public override string ToString()
         {

@@ -11,11 +11,6 @@ namespace Android.Content
         {
         }
 
-        public IntentFilter(string action)
-        {
-            AddAction(action);
-        }
-
         public void AddAction(string action)
         {
             if (!actions.Contains(action))
@@ -25,7 +20,5 @@ namespace Android.Content
         }
 
         public bool HasAction(string action) => actions.Contains(action);
-
-        public int CountActions() => actions.Count;
     }
 }

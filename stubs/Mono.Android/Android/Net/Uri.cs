@@ -1,4 +1,4 @@
-// Stand-in for Android's android.net.Uri: a parsed URI string (scheme and the rest).
+// Stand-in for Android's android.net.Uri: a URI string.
 namespace Android.Net
 {
     public partial class Uri : Java.Lang.Object
@@ -11,24 +11,6 @@ namespace Android.Net
         }
 
         public static Uri Parse(string uriString) => new Uri(uriString);
-
-        public string Scheme
-        {
-            get
-            {
-                int colon = text.IndexOf(':');
-                return colon > 0 ? text.Substring(0, colon) : null;
-            }
-        }
-
-        public string SchemeSpecificPart
-        {
-            get
-            {
-                int colon = text.IndexOf(':');
-                return colon >= 0 ? text.Substring(colon + 1) : text;
-            }
-        }
 
         public override bool Equals(object obj) => obj is Uri other && other.text == text;
 

@@ -18,8 +18,6 @@ namespace Android.OS
 
         public bool PostDelayed(Action action, long delayMillis) => looper.Enqueue(this, action, delayMillis, null);
 
-        public void RemoveCallbacks(Action action) => looper.Remove(this, action);
-
         /// <summary>A null token removes every pending action of this handler.</summary>
         public void RemoveCallbacksAndMessages(Java.Lang.Object token) => looper.Remove(this, (object)token);
     }

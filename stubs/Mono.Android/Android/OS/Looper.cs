@@ -23,10 +23,8 @@ namespace Android.OS
 
         public static Looper MainLooper => main;
 
-        /// <summary>The thread this looper's messages run on.</summary>
-        public System.Threading.Thread Thread { get; }
-
-        public static Looper MyLooper() => main != null && main.Thread == System.Threading.Thread.CurrentThread ? main : null;
+        // The thread this looper's messages run on.
+        System.Threading.Thread Thread { get; }
 
         /// <summary>Makes the calling thread the UI thread with an empty queue; an earlier main looper stops taking messages.</summary>
         public static void PrepareMainLooper()
@@ -76,14 +74,6 @@ namespace Android.OS
             lock (gate)
             {
                 queue.RemoveAll(m => m.Owner == owner && (token == null || ReferenceEquals(m.Token, token)));
-            }
-        }
-
-        internal void Remove(Handler owner, Action action)
-        {
-            lock (gate)
-            {
-                queue.RemoveAll(m => m.Owner == owner && m.Action == action);
             }
         }
 

@@ -86,8 +86,6 @@ namespace Android.Content.PM
     {
         public string PackageName { get; set; }
 
-        public string Name { get; set; }
-
         internal string Label { get; set; }
 
         public string LoadLabel(PackageManager pm) => Label ?? PackageName;

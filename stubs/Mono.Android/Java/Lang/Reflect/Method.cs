@@ -16,9 +16,9 @@ namespace Java.Lang.Reflect
             this.target = target;
         }
 
-        public Class DeclaringClass { get; }
+        Class DeclaringClass { get; }
 
-        public string Name { get; }
+        string Name { get; }
 
         public Java.Lang.Object Invoke(Java.Lang.Object obj, params Java.Lang.Object[] args)
         {
