@@ -18,8 +18,6 @@ namespace Android.Content
 
         public virtual string PackageName => AppProcess.PackageName;
 
-        public virtual Context ApplicationContext => Application.Context;
-
         public virtual PackageManager PackageManager => PackageManager.Instance;
 
         public virtual ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode) => SharedPreferences.Open(name);
@@ -37,8 +35,16 @@ namespace Android.Content
 
         public virtual void SendBroadcast(Intent intent) => Broadcasts.Send(intent);
 
-        /// <summary>The phone opens another app's or the system's screen: recorded and printed.</summary>
-        public virtual void StartActivity(Intent intent) => StartedActivities.Record(intent);
+        /// <summary>The phone opens another app's or the system's screen: recorded and printed. Outside an activity the
+        /// intent must carry NewTask, as Android requires.</summary>
+        public virtual void StartActivity(Intent intent)
+        {
+            if (!(this is Activity) && (intent.Flags & ActivityFlags.NewTask) == 0)
+            {
+                throw new Android.Util.AndroidRuntimeException("Calling startActivity() from outside of an Activity context requires the FLAG_ACTIVITY_NEW_TASK flag.");
+            }
+            StartedActivities.Record(intent);
+        }
 
         public virtual Permission CheckSelfPermission(string permission) => Permissions.Check(permission);
 
@@ -49,7 +55,5 @@ namespace Android.Content
         public virtual bool StopService(Intent service) => Services.Stop(service);
 
         public virtual bool BindService(Intent service, IServiceConnection conn, Bind flags) => Services.Bind(service, conn, flags);
-
-        public virtual void UnbindService(IServiceConnection conn) => Services.Unbind(conn);
     }
 }
