@@ -1,6 +1,6 @@
 // Stand-in for Android's android.bluetooth.BluetoothHeadset and BluetoothA2dp profile proxies: the devices connected
 // over the profile, the connection-state broadcast names, and the headset's hidden connect/disconnect (reached by
-// reflection, as on the phone).
+// reflection, as on the phone), and A2DP's likewise.
 using System.Collections.Generic;
 
 namespace Android.Bluetooth
@@ -31,5 +31,11 @@ namespace Android.Bluetooth
         }
 
         public IList<BluetoothDevice> ConnectedDevices => DeviceFile.ConnectedOver(ProfileType.A2dp);
+
+        // Hidden API (@hide boolean connect(BluetoothDevice)).
+        internal bool Connect(BluetoothDevice device) => DeviceFile.ConnectProfile(device.Address, ProfileType.A2dp);
+
+        // Hidden API (@hide boolean disconnect(BluetoothDevice)).
+        internal bool Disconnect(BluetoothDevice device) => DeviceFile.DisconnectProfile(device.Address, ProfileType.A2dp);
     }
 }

@@ -367,10 +367,24 @@ namespace Android.Bluetooth
             return true;
         }
 
-        internal static bool ConnectProfile(string mac, ProfileType profile) => Connect(Require(mac), profile);
+        // The hidden profile calls: the link takes a moment to change, as on the phone, so the change and its
+        // broadcasts follow after ProfileChangeMillis.
+        const int ProfileChangeMillis = 500;
 
-        // A headset profile disconnect keeps the link (as when another profile or an RFCOMM socket still uses it).
-        internal static bool DisconnectProfile(string mac, ProfileType profile) => Disconnect(Require(mac), profile, false);
+        internal static bool ConnectProfile(string mac, ProfileType profile)
+        {
+            var device = Require(mac);
+            System.Threading.Tasks.Task.Delay(ProfileChangeMillis).ContinueWith(_ => Connect(device, profile));
+            return true;
+        }
+
+        // A profile disconnect keeps the link (as when another profile or an RFCOMM socket still uses it).
+        internal static bool DisconnectProfile(string mac, ProfileType profile)
+        {
+            var device = Require(mac);
+            System.Threading.Tasks.Task.Delay(ProfileChangeMillis).ContinueWith(_ => Disconnect(device, profile, false));
+            return true;
+        }
 
         /// <summary>The device connects over each of its profiles; false when it is unbonded, connected or the radio is off.</summary>
         public static bool Connect(string mac)
