@@ -1,6 +1,6 @@
 // Stand-in for Android's android.bluetooth.BluetoothHeadset and BluetoothA2dp profile proxies: the devices connected
 // over the profile, the connection-state broadcast names, and the headset's hidden connect/disconnect (reached by
-// reflection, as on the phone).
+// reflection, as on the phone), and A2DP's likewise.
 using System.Collections.Generic;
 
 namespace Android.Bluetooth
@@ -14,8 +14,6 @@ namespace Android.Bluetooth
         }
 
         public IList<BluetoothDevice> ConnectedDevices => DeviceFile.ConnectedOver(ProfileType.Headset);
-
-        public ProfileState GetConnectionState(BluetoothDevice device) => DeviceFile.StateOver(device, ProfileType.Headset);
 
         // Hidden API (@hide boolean connect(BluetoothDevice)): found by Class.GetMethod("connect", ...).
         internal bool Connect(BluetoothDevice device) => DeviceFile.ConnectProfile(device.Address, ProfileType.Headset);
@@ -34,6 +32,10 @@ namespace Android.Bluetooth
 
         public IList<BluetoothDevice> ConnectedDevices => DeviceFile.ConnectedOver(ProfileType.A2dp);
 
-        public ProfileState GetConnectionState(BluetoothDevice device) => DeviceFile.StateOver(device, ProfileType.A2dp);
+        // Hidden API (@hide boolean connect(BluetoothDevice)).
+        internal bool Connect(BluetoothDevice device) => DeviceFile.ConnectProfile(device.Address, ProfileType.A2dp);
+
+        // Hidden API (@hide boolean disconnect(BluetoothDevice)).
+        internal bool Disconnect(BluetoothDevice device) => DeviceFile.DisconnectProfile(device.Address, ProfileType.A2dp);
     }
 }

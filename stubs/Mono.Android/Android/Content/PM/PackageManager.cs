@@ -11,6 +11,17 @@ namespace Android.Content.PM
 
         internal static readonly PackageManager Instance = new PackageManager();
 
+        static PackageManager()
+        {
+            Android.App.AppProcess.PhoneResetting += () =>
+            {
+                lock (installed)
+                {
+                    installed.Clear();
+                }
+            };
+        }
+
         PackageManager()
         {
         }
@@ -59,7 +70,7 @@ namespace Android.Content.PM
             return new Intent(Intent.ActionMain) { Package = packageName };
         }
 
-        public partial class NameNotFoundException : Exception
+        public partial class NameNotFoundException : Android.Util.AndroidException
         {
             public NameNotFoundException()
             {
@@ -74,8 +85,6 @@ namespace Android.Content.PM
     public partial class PackageItemInfo : Java.Lang.Object
     {
         public string PackageName { get; set; }
-
-        public string Name { get; set; }
 
         internal string Label { get; set; }
 
