@@ -62,9 +62,8 @@ namespace com.dalvabex.mobileads
                 return false;
             ready = false;
             StandIn.ShowingInterstitial = this;
-            var intent = new Intent();
+            var intent = new Intent((string)null);
             intent.Component = new ComponentName(activity?.PackageName, FullscreenActivityName);
-            intent.PutExtra("ad_unit_id", adUnitId);
             activity?.StartActivity(intent);
             Notify("onInterstitialShown", InterstitialSig, this);
             return true;

@@ -82,8 +82,11 @@ namespace com.dalvabex.common.privacy
             if (!dialogReady)
                 return false;
             dialogReady = false;
-            var intent = new Intent();
+            var intent = new Intent((string)null);
             intent.Component = new ComponentName(context?.PackageName, ConsentDialogActivityName);
+            // started from the application context, the dialog opens in a task of its own
+            if (!(context is Android.App.Activity))
+                intent.AddFlags(ActivityFlags.NewTask);
             context.StartActivity(intent);
             return true;
         }
