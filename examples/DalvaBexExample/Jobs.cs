@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Com.Dalvabex.Common.Logging;
 using Com.Dalvabex.Common.Privacy;
+using DalvaBex.MobileAds;
 
 namespace DalvaBexExample
 {
@@ -83,6 +84,25 @@ namespace DalvaBexExample
                 .Versions("3", "12", true)
                 .GenerateUrlString("ads.example.com");
             return $"response gdpr region {response.IsGdprRegion}, vendor list {response.CurrentVendorListVersion}, call again after {response.CallAgainAfterSecs}s; sync {syncUrl}; dialog {dialogUrl}";
+        }
+    
+        /// <summary>4. VAST trackers built with their builders hand back content and message type; fractional trackers order by fraction; an icon config hands back what it was built with.</summary>
+        public static string VastTracking()
+        {
+            var quartile = VastTracker.MessageType.ValueOf("QUARTILE_EVENT");
+            var click = new VastTracker.Builder("https://track.example.com/click").IsRepeatable(true).Build();
+            var start = new VastTracker.Builder("https://track.example.com/start").MessageType(quartile).Build();
+            start.SetTracked();
+            var half = new VastFractionalProgressTracker.Builder("https://track.example.com/half", 0.5f).Build();
+            var quarter = new VastFractionalProgressTracker.Builder("https://track.example.com/quarter", 0.25f).MessageType(quartile).Build();
+            var ordered = new List<VastFractionalProgressTracker> { half, quarter };
+            ordered.Sort((a, b) => a.CompareTo(b));
+            var icon = new VastIconConfig(300, 250, new Java.Lang.Integer(1000), new Java.Lang.Integer(5000), null,
+                new List<VastTracker> { click }, "https://example.com/landing", new List<VastTracker> { start });
+            return $"click {click.Content} {click.GetMessageType().Name()} repeatable {click.IsRepeatable}; start {start.GetMessageType().Name()} tracked {start.IsTracked}; "
+                + $"by fraction [{string.Join(", ", ordered.ConvertAll(t => t.TrackingFraction + " " + t.Content))}]; "
+                + $"icon {icon.Width}x{icon.Height} offset {icon.OffsetMS} duration {icon.DurationMS.IntValue()} click-through {icon.ClickThroughUri} "
+                + $"click trackers same objects {ReferenceEquals(icon.ClickTrackingUris[0], click)}, view trackers {icon.ViewTrackingUris.Count}";
         }
     }
 }

@@ -13,6 +13,7 @@ namespace DalvaBexExample
             {
                 ("logging", Jobs.Logging),
                 ("consent sync", Jobs.ConsentSync),
+                ("VAST tracking", Jobs.VastTracking),
             };
             int failed = 0;
             foreach (var (name, run) in jobs)
