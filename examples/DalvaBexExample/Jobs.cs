@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Com.Dalvabex.Common.Logging;
 using Com.Dalvabex.Common.Privacy;
+using Com.Dalvabex.Network;
 using DalvaBex.MobileAds;
 
 namespace DalvaBexExample
@@ -103,6 +104,54 @@ namespace DalvaBexExample
                 + $"by fraction [{string.Join(", ", ordered.ConvertAll(t => t.TrackingFraction + " " + t.Content))}]; "
                 + $"icon {icon.Width}x{icon.Height} offset {icon.OffsetMS} duration {icon.DurationMS.IntValue()} click-through {icon.ClickThroughUri} "
                 + $"click trackers same objects {ReferenceEquals(icon.ClickTrackingUris[0], click)}, view trackers {icon.ViewTrackingUris.Count}";
+        }
+    
+        /// <summary>An impression listener the SDK calls back.</summary>
+        sealed class ImpressionLog : Java.Lang.Object, IImpressionListener
+        {
+            public readonly List<string> Lines = new List<string>();
+
+            public void OnImpression(string adUnitId, ImpressionData data) => Lines.Add($"{adUnitId} ({data.AdUnitName}, {data.Currency})");
+        }
+
+        /// <summary>A Java object made through a constructor the binding does not bind, wrapped as T.</summary>
+        static T NewJava<T>(string className, string signature, params JValue[] args) where T : class, IJavaObject
+        {
+            IntPtr cls = JNIEnv.FindClass(className);
+            IntPtr ctor = JNIEnv.GetMethodID(cls, "<init>", signature);
+            return Java.Lang.Object.GetObject<T>(JNIEnv.NewObject(cls, ctor, args), JniHandleOwnership.TransferLocalRef);
+        }
+
+        static JValue Str(string value) => new JValue(JNIEnv.NewString(value));
+
+        /// <summary>3. A single impression reaches the registered listener; the rate tracker keeps a record per ad unit; a multi-ad response iterates its ads.</summary>
+        public static string ImpressionsAndRequests()
+        {
+            var log = new ImpressionLog();
+            ImpressionsEmitter.AddListener(log);
+            var data = NewJava<ImpressionData>("com/dalvabex/network/ImpressionData", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", Str("unit-1"), Str("Banner"), Str("USD"));
+            new SingleImpression("unit-1", data).SendImpression();
+            ImpressionsEmitter.RemoveListener(log);
+            new SingleImpression("unit-2", data).SendImpression();
+
+            var tracker = RequestRateTracker.Instance;
+            IntPtr register = JNIEnv.GetMethodID(JNIEnv.FindClass("com/dalvabex/network/RequestRateTracker"), "registerRateLimit", "(Ljava/lang/String;Ljava/lang/Integer;Ljava/lang/String;)V");
+            var interval = new Java.Lang.Integer(30000);
+            JNIEnv.CallVoidMethod(tracker.Handle, register, new[] { Str("unit-1"), new JValue(interval), Str("too many requests") });
+            var record = tracker.GetRecordForAdUnit("unit-1");
+            var none = tracker.GetRecordForAdUnit("unit-2");
+
+            var ads = new Java.Lang.Object[]
+            {
+                NewJava<Java.Lang.Object>("com/dalvabex/network/AdResponse", "(Ljava/lang/String;Ljava/lang/String;)V", Str("unit-1"), Str("html")),
+                NewJava<Java.Lang.Object>("com/dalvabex/network/AdResponse", "(Ljava/lang/String;Ljava/lang/String;)V", Str("unit-1"), Str("mraid")),
+            };
+            var response = NewJava<MultiAdResponse>("com/dalvabex/network/MultiAdResponse", "([Lcom/dalvabex/network/AdResponse;Ljava/lang/String;)V", new JValue(JNIEnv.NewArray(ads)), Str("https://ads.example.com/fail"));
+            var iterated = new List<string>();
+            while (response.HasNext)
+                iterated.Add(response.Next().ToString());
+            return $"impressions [{string.Join("; ", log.Lines)}]; unit-1 record {record?.MBlockIntervalMs} ms \"{record?.MReason}\", unit-2 record {(none == null ? "none" : "?")}; "
+                + $"responses [{string.Join(", ", iterated)}], fail URL {response.FailURL}";
         }
     }
 }

@@ -13,6 +13,7 @@ namespace DalvaBexExample
             {
                 ("logging", Jobs.Logging),
                 ("consent sync", Jobs.ConsentSync),
+                ("impressions and requests", Jobs.ImpressionsAndRequests),
                 ("VAST tracking", Jobs.VastTracking),
             };
             int failed = 0;

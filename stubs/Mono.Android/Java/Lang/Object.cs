@@ -102,6 +102,15 @@ namespace Java.Lang
             return requested;
         }
 
+        /// <summary>A wrapper of a Java object answers the Java object's toString(); a managed object its .NET name.</summary>
+        public override string ToString()
+        {
+            var target = Handle == IntPtr.Zero ? null : JavaVM.Resolve(Handle);
+            if (target == null || ReferenceEquals(target, this))
+                return base.ToString();
+            return JavaVM.CallJava(target, null, "toString", "()Ljava/lang/String;", Array.Empty<object>()) as string;
+        }
+
         public void Dispose()
         {
             Dispose(true);
