@@ -4,7 +4,9 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Com.Dalvabex.Common.Logging;
 using Com.Dalvabex.Common.Privacy;
+using Com.Dalvabex.Mobileads.Factories;
 using Com.Dalvabex.Network;
+using DalvaBex.Common;
 using DalvaBex.MobileAds;
 
 namespace DalvaBexExample
@@ -152,6 +154,78 @@ namespace DalvaBexExample
                 iterated.Add(response.Next().ToString());
             return $"impressions [{string.Join("; ", log.Lines)}]; unit-1 record {record?.MBlockIntervalMs} ms \"{record?.MReason}\", unit-2 record {(none == null ? "none" : "?")}; "
                 + $"responses [{string.Join(", ", iterated)}], fail URL {response.FailURL}";
+        }
+    
+        /// <summary>An ad adapter of the app: loads the BaseAd of its class name; notes when Java reaches its override.</summary>
+        sealed class ExampleAdapter : AdAdapter
+        {
+            public bool LoadedOverrideRan;
+
+            public ExampleAdapter(string baseAdClassName) : base(null, baseAdClassName, null)
+            {
+            }
+
+            public override void OnAdLoaded()
+            {
+                LoadedOverrideRan = true;
+                base.OnAdLoaded();
+            }
+        }
+
+        static string LoadAdapter(string baseAdClassName)
+        {
+            var adapter = new ExampleAdapter(baseAdClassName);
+            string outcome = "nothing";
+            adapter.Load(null);
+            adapter.AdLoaded += (s, e) => outcome = "loaded";
+            adapter.AdLoadFailed += (s, e) => outcome = "failed " + e.ErrorCode.Name();
+            Android.OS.Looper.Pump(20);
+            return $"{adapter.BaseAdClassName} {outcome}, ready {adapter.IsReady}, override reached {adapter.LoadedOverrideRan}";
+        }
+
+        /// <summary>6. An adapter loads and reports loaded or failed through its events; the factory makes the ad asked for; a visibility controller reports the visible view.</summary>
+        public static string AdaptersAndFactories()
+        {
+            var loaded = LoadAdapter("com.dalvabex.mobileads.BlankAd");
+            var failed = LoadAdapter("com.dalvabex.mobileads.NoFillAd");
+            var ad = BaseAdFactory.Create("com.dalvabex.mobileads.BlankAd");
+            string missing;
+            try
+            {
+                BaseAdFactory.Create("com.dalvabex.mobileads.Missing");
+                missing = "made";
+            }
+            catch (Java.Lang.Exception ex)
+            {
+                missing = ex.Message;
+            }
+
+            var context = new Android.Content.ContextWrapper();
+            var root = new Android.Widget.FrameLayout(context);
+            var shown = new Android.Views.View(context) { LayoutParameters = new Android.Views.ViewGroup.LayoutParams(200, 100) };
+            var hidden = new Android.Views.View(context) { LayoutParameters = new Android.Views.ViewGroup.LayoutParams(200, 100), Visibility = Android.Views.ViewStates.Invisible };
+            root.AddView(shown);
+            root.AddView(hidden);
+            Android.Views.Screen.Frame(root);
+            var controller = new VisibilityController(context);
+            string seen = "no report";
+            controller.VisibilityTracker += (s, e) => seen = $"visible [{string.Join(", ", e.P0.ConvertAll(v => v == shown ? "shown" : "hidden"))}] invisible [{string.Join(", ", e.P1.ConvertAll(v => v == shown ? "shown" : "hidden"))}]";
+            controller.AddView(shown, 50, null);
+            controller.AddView(hidden, 50, null);
+            controller.ScheduleVisibilityCheck();
+            Android.OS.Looper.Pump(20);
+            return $"adapter {loaded}; adapter {failed}; factory made {JNIEnv.GetClassNameFromInstance(ad.Handle)}, for a missing class: {missing}; visibility {seen}";
+        }
+    }
+
+    static class ListExtensions
+    {
+        public static List<string> ConvertAll<T>(this IList<T> items, Func<T, string> convert)
+        {
+            var result = new List<string>();
+            foreach (var item in items)
+                result.Add(convert(item));
+            return result;
         }
     }
 }

@@ -9,12 +9,15 @@ namespace DalvaBexExample
     {
         public static int Main()
         {
+            // the example's thread is the app's main thread: the SDK answers loads and checks on it
+            Android.OS.Looper.PrepareMainLooper();
             var jobs = new List<(string Name, Func<string> Run)>
             {
                 ("logging", Jobs.Logging),
                 ("consent sync", Jobs.ConsentSync),
                 ("impressions and requests", Jobs.ImpressionsAndRequests),
                 ("VAST tracking", Jobs.VastTracking),
+                ("ad adapters and factories", Jobs.AdaptersAndFactories),
             };
             int failed = 0;
             foreach (var (name, run) in jobs)

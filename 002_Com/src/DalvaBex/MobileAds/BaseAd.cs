@@ -30,3 +30,24 @@ namespace DalvaBex.MobileAds {
 		}
 	}
 }
+
+namespace DalvaBex.MobileAds {
+
+	[global::Android.Runtime.Register ("com/dalvabex/mobileads/BaseAd", DoNotGenerateAcw=true)]
+	internal partial class BaseAdInvoker : BaseAd {
+
+		public BaseAdInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/dalvabex/mobileads/BaseAd", typeof (BaseAdInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+	}
+}

@@ -1,0 +1,143 @@
+// Stand-in for the Java classes com.dalvabex.mobileads.AdAdapter (loads its BaseAd, made by BaseAdFactory from
+// a class name, and tells its load listener loaded or failed; passes ad events on to its interaction
+// listener), BaseAd, BlankAd (a BaseAd that loads a blank ad) and AdData.
+using Android.Content;
+using DalvaBexJava;
+using Java.Interop;
+using com.dalvabex.mobileads.factories;
+
+namespace com.dalvabex.mobileads
+{
+    [JavaClass("com/dalvabex/mobileads/AdData")]
+    public partial class AdData
+    {
+    }
+
+    [JavaClass("com/dalvabex/mobileads/BaseAd")]
+    public abstract partial class BaseAd
+    {
+        public abstract string getAdNetworkId();
+
+        /// <summary>Loads the ad; false when there is none to give.</summary>
+        protected internal abstract bool load(Context context, AdData adData);
+
+        public virtual bool isAutomaticImpressionAndClickTrackingEnabled() => true;
+    }
+
+    [JavaClass("com/dalvabex/mobileads/BlankAd")]
+    public partial class BlankAd : BaseAd
+    {
+        public override string getAdNetworkId() => "dalvabex";
+
+        protected internal override bool load(Context context, AdData adData) => true;
+    }
+
+    [JavaClass("com/dalvabex/mobileads/AdAdapter")]
+    public partial class AdAdapter
+    {
+        const string ErrorSig = "(Lcom/dalvabex/mobileads/DalvaBexErrorCode;)V";
+
+        protected Context mContext;
+        protected AdData mAdData;
+        protected BaseAd mBaseAd;
+        protected object mLoadListener;
+        protected object mInteractionListener;
+        protected object mTimeout;
+        protected bool mIsReady;
+        protected bool mInvalidated;
+
+        public AdAdapter(Context context, string className, AdData adData)
+        {
+            mContext = context;
+            mAdData = adData;
+            mBaseAd = BaseAdFactory.create(className);
+        }
+
+        public bool isReady() => mIsReady;
+
+        public string getAdNetworkId() => mBaseAd?.getAdNetworkId();
+
+        public string getBaseAdClassName() => mBaseAd == null ? null : JavaVM.ClassNameOf(mBaseAd).Replace('/', '.');
+
+        public bool isAutomaticImpressionAndClickTrackingEnabled() => mBaseAd?.isAutomaticImpressionAndClickTrackingEnabled() ?? true;
+
+        public void setLoadListener(object loadListener)
+        {
+            mLoadListener = loadListener;
+        }
+
+        public void setInteractionListener(object interactionListener)
+        {
+            mInteractionListener = interactionListener;
+        }
+
+        /// <summary>Loads the BaseAd on the main thread, then answers through onAdLoaded / onAdLoadFailed (which a managed subclass may override).</summary>
+        public void load(object loadListener)
+        {
+            mLoadListener = loadListener;
+            StandIn.Post(() =>
+            {
+                if (mInvalidated)
+                    return;
+                if (mBaseAd != null && mBaseAd.load(mContext, mAdData))
+                    JavaVM.Call(this, "onAdLoaded", "()V");
+                else
+                    JavaVM.Call(this, "onAdLoadFailed", ErrorSig, DalvaBexErrorCode.NO_FILL);
+            });
+        }
+
+        public void onAdLoaded()
+        {
+            mIsReady = true;
+            Tell(mLoadListener, "onAdLoaded", "()V");
+        }
+
+        public void onAdLoadFailed(DalvaBexErrorCode errorCode)
+        {
+            mIsReady = false;
+            Tell(mLoadListener, "onAdLoadFailed", ErrorSig, errorCode);
+        }
+
+        public void onAdShown() => Tell(mInteractionListener, "onAdShown", "()V");
+
+        public void onAdClicked() => Tell(mInteractionListener, "onAdClicked", "()V");
+
+        public void onAdImpression() => Tell(mInteractionListener, "onAdImpression", "()V");
+
+        public void onAdDismissed()
+        {
+            mIsReady = false;
+            Tell(mInteractionListener, "onAdDismissed", "()V");
+        }
+
+        public void onAdFailed(DalvaBexErrorCode errorCode) => Tell(mInteractionListener, "onAdFailed", ErrorSig, errorCode);
+
+        public void onAdComplete(object dalvaBexReward) => Tell(mInteractionListener, "onAdComplete", "(Lcom/dalvabex/common/DalvaBexReward;)V", dalvaBexReward);
+
+        public void onAdExpanded() => Tell(mInteractionListener, "onAdExpanded", "()V");
+
+        public void onAdCollapsed() => Tell(mInteractionListener, "onAdCollapsed", "()V");
+
+        public void onAdPauseAutoRefresh() => Tell(mInteractionListener, "onAdPauseAutoRefresh", "()V");
+
+        public void onAdResumeAutoRefresh() => Tell(mInteractionListener, "onAdResumeAutoRefresh", "()V");
+
+        static void Tell(object listener, string name, string signature, params object[] args)
+        {
+            if (listener != null)
+                JavaVM.Call(listener, name, signature, args);
+        }
+    }
+}
+
+namespace com.dalvabex.mobileads
+{
+    /// <summary>Stand-in only: a BaseAd that never has an ad to give (its load fails with NO_FILL).</summary>
+    [JavaClass("com/dalvabex/mobileads/NoFillAd")]
+    public partial class NoFillAd : BaseAd
+    {
+        public override string getAdNetworkId() => "dalvabex";
+
+        protected internal override bool load(Context context, AdData adData) => false;
+    }
+}
