@@ -5,6 +5,8 @@ using Android.Runtime;
 using Com.Dalvabex.Common.Logging;
 using Com.Dalvabex.Common.Privacy;
 using Com.Dalvabex.Mobileads.Factories;
+using Com.Dalvabex.Mobileads.Resource;
+using Com.Dalvabex.Mraid;
 using Com.Dalvabex.Network;
 using DalvaBex.Common;
 using DalvaBex.MobileAds;
@@ -215,6 +217,39 @@ namespace DalvaBexExample
             controller.ScheduleVisibilityCheck();
             Android.OS.Looper.Pump(20);
             return $"adapter {loaded}; adapter {failed}; factory made {JNIEnv.GetClassNameFromInstance(ad.Handle)}, for a missing class: {missing}; visibility {seen}";
+        }
+            /// <summary>An MRAID controller of the app: keeps the web view the SDK creates through it.</summary>
+        sealed class ExampleMraid : MraidController
+        {
+            public BaseWebView WebView;
+
+            public ExampleMraid(PlacementType placementType) : base(null, "creative-7", placementType, false)
+            {
+            }
+
+            protected override BaseWebView CreateWebView()
+            {
+                WebView = base.CreateWebView();
+                return WebView;
+            }
+
+            public string Fill(string html)
+            {
+                DoFillContent(html);
+                var size = LayoutParams;
+                return $"{JNIEnv.GetClassNameFromInstance(WebView.Handle)} holds {WebView.ToString().Length} chars with the MRAID script {WebView.ToString().Contains("window.mraid")} and [{html}] {WebView.ToString().Contains(html)}, size {size.Width}x{size.Height}";
+            }
+        }
+
+        /// <summary>5. An MRAID controller fills content through its web view; the web view client and the HTML controller factory make what they name; the MRAID script is there.</summary>
+        public static string MraidAndHtml()
+        {
+            var interstitial = new ExampleMraid(PlacementType.Interstitial).Fill("<p>ad</p>");
+            var inline = new ExampleMraid(PlacementType.Inline).Fill("<p>banner</p>");
+            var client = new MraidWebViewClient();
+            var html = HtmlControllerFactory.Create(null, "creative-8");
+            var script = MraidJavascript.JavascriptSource;
+            return $"interstitial: {interstitial}; inline: {inline}; client {JNIEnv.GetClassNameFromInstance(client.Handle)}; html controller {html} ({JNIEnv.GetClassNameFromInstance(html.Handle)}); MRAID script {script.Length} chars, defines mraid {script.Contains("window.mraid")}";
         }
     }
 

@@ -17,6 +17,7 @@ namespace DalvaBexExample
                 ("consent sync", Jobs.ConsentSync),
                 ("impressions and requests", Jobs.ImpressionsAndRequests),
                 ("VAST tracking", Jobs.VastTracking),
+                ("MRAID and HTML", Jobs.MraidAndHtml),
                 ("ad adapters and factories", Jobs.AdaptersAndFactories),
             };
             int failed = 0;
