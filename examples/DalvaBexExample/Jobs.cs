@@ -185,6 +185,50 @@ namespace DalvaBexExample
             return $"{adapter.BaseAdClassName} {outcome}, ready {adapter.IsReady}, override reached {adapter.LoadedOverrideRan}";
         }
 
+        /// <summary>An ad network's adapter configuration in the app; the SDK makes it from its Java name.</summary>
+        [Register("com/example/dalvabex/ExampleAdapterConfiguration")]
+        sealed class ExampleAdapterConfiguration : Java.Lang.Object, IAdapterConfiguration, IDalvaBexAdvancedBidder
+        {
+            IDictionary<string, string> cached = new Dictionary<string, string>();
+
+            public string AdapterVersion => "1.2.0";
+
+            public string DalvaBexNetworkName => "example";
+
+            public string NetworkSdkVersion => "9.9";
+
+            public string CreativeNetworkName => "example-bidder";
+
+            public IDictionary<string, string> DalvaBexRequestOptions { get; set; } = new Dictionary<string, string>();
+
+            public string GetBiddingToken(Android.Content.Context context) => "token";
+
+            public string GetToken(Android.Content.Context context) => "token";
+
+            public IDictionary<string, string> GetCachedInitializationParameters(Android.Content.Context context) => cached;
+
+            public void SetCachedInitializationParameters(Android.Content.Context context, IDictionary<string, string> parameters) => cached = parameters;
+        }
+
+        sealed class InitListener : Java.Lang.Object, ISdkInitializationListener
+        {
+            public bool Finished;
+
+            public void OnInitializationFinished() => Finished = true;
+        }
+
+        static string Configurations()
+        {
+            var listener = new InitListener();
+            var manager = NewJava<AdapterConfigurationManager>("com/dalvabex/common/AdapterConfigurationManager", "(Lcom/dalvabex/common/SdkInitializationListener;)V", new JValue(listener));
+            var name = Java.Lang.Class.FromType(typeof(ExampleAdapterConfiguration)).Name;
+            manager.Initialize(null, new HashSet<string> { name },
+                new Dictionary<string, IDictionary<string, string>> { [name] = new Dictionary<string, string> { ["app_id"] = "42" } },
+                new Dictionary<string, IDictionary<string, string>> { [name] = new Dictionary<string, string> { ["test"] = "1" } });
+            Android.OS.Looper.Pump(20);
+            return $"configurations [{string.Join("; ", manager.AdapterConfigurationInfo)}], advanced bidders [{string.Join(", ", manager.AdvancedBidderNames)}], initialization finished {listener.Finished}";
+        }
+
         /// <summary>6. An adapter loads and reports loaded or failed through its events; the factory makes the ad asked for; a visibility controller reports the visible view.</summary>
         public static string AdaptersAndFactories()
         {
@@ -216,7 +260,7 @@ namespace DalvaBexExample
             controller.AddView(hidden, 50, null);
             controller.ScheduleVisibilityCheck();
             Android.OS.Looper.Pump(20);
-            return $"adapter {loaded}; adapter {failed}; factory made {JNIEnv.GetClassNameFromInstance(ad.Handle)}, for a missing class: {missing}; visibility {seen}";
+            return $"adapter {loaded}; adapter {failed}; {Configurations()}; factory made {JNIEnv.GetClassNameFromInstance(ad.Handle)}, for a missing class: {missing}; visibility {seen}";
         }
             /// <summary>An MRAID controller of the app: keeps the web view the SDK creates through it.</summary>
         sealed class ExampleMraid : MraidController

@@ -1,4 +1,5 @@
-// Stand-in for the Java classes com.dalvabex.mraid.MraidController (fills an MRAID ad's HTML, with the MRAID
+// Stand-in for the Java classes com.dalvabex.mobileads.DalvaBexWebViewController (a web view ad's controller)
+// and com.dalvabex.mraid.MraidController (fills an MRAID ad's HTML, with the MRAID
 // script, into the web view it creates; closes; tells its listener about custom close), PlacementType and
 // MraidWebViewClient.
 using Android.Content;
@@ -30,26 +31,6 @@ namespace com.dalvabex.mraid
         public MraidWebViewClient()
         {
         }
-    }
-
-    [JavaClass("com/dalvabex/mobileads/DalvaBexWebViewController")]
-    public abstract partial class DalvaBexWebViewController
-    {
-        protected readonly Context mContext;
-        protected readonly string mDspCreativeId;
-        protected BaseWebView mWebView;
-
-        protected DalvaBexWebViewController(Context context, string dspCreativeId)
-        {
-            mContext = context;
-            mDspCreativeId = dspCreativeId;
-        }
-
-        public abstract ViewGroup.LayoutParams getLayoutParams();
-
-        public abstract BaseWebView createWebView();
-
-        public abstract void doFillContent(string htmlData);
     }
 
     [JavaClass("com/dalvabex/mraid/MraidController")]
@@ -103,5 +84,28 @@ namespace com.dalvabex.mraid
         }
 
         public bool IsClosed => closed;
+    }
+}
+
+namespace com.dalvabex.mobileads
+{
+    [JavaClass("com/dalvabex/mobileads/DalvaBexWebViewController")]
+    public abstract partial class DalvaBexWebViewController
+    {
+        protected readonly Context mContext;
+        protected readonly string mDspCreativeId;
+        protected BaseWebView mWebView;
+
+        protected DalvaBexWebViewController(Context context, string dspCreativeId)
+        {
+            mContext = context;
+            mDspCreativeId = dspCreativeId;
+        }
+
+        public abstract ViewGroup.LayoutParams getLayoutParams();
+
+        public abstract BaseWebView createWebView();
+
+        public abstract void doFillContent(string htmlData);
     }
 }
