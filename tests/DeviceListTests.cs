@@ -23,7 +23,7 @@ namespace BluetoothBatteryCheck.Tests
                     PreferencesHelper.SetDeviceOptionData("AA:00:00:00:00:03", PreferencesHelper.OPTION_NICKNAME_KEY, "My band");
                     return 0;
                 });
-                app.Run("wait 300");
+                app.WaitFor(() => PreferencesHelper.GetDeviceOptionData("AA:00:00:00:00:03") != null, 3000, "the nickname");
                 app.Host.Restart();
 
                 app.WaitFor(() => app.Battery(0) == "battery_unknown" && app.Battery(1) == "battery_unknown", 5000, "readings");
@@ -62,13 +62,14 @@ namespace BluetoothBatteryCheck.Tests
                     PreferencesHelper.SetDeviceOptionData("AA:00:00:00:00:01", PreferencesHelper.OPTION_NICKNAME_KEY, "Mine");
                     return 0;
                 });
-                app.Run("wait 300");
+                // The options are written in the background.
+                app.WaitFor(() => PreferencesHelper.GetDeviceOptionData("AA:00:00:00:00:01") != null, 3000, "the nickname");
                 app.OnUi(() =>
                 {
                     PreferencesHelper.SetDeviceOptionData("AA:00:00:00:00:01", PreferencesHelper.OPTION_AUTORUN_KEY, "com.example.music");
                     return 0;
                 });
-                app.Run("wait 300");
+                app.WaitFor(() => PreferencesHelper.GetDeviceOptionData("AA:00:00:00:00:01").AutorunPackage != "", 3000, "the autorun package");
                 app.Host.Restart();
 
                 app.OnUi(() =>
@@ -98,7 +99,7 @@ namespace BluetoothBatteryCheck.Tests
                 app.OnUi(() =>
                 {
                     var red = Color.ParseColor("#FF0000");
-                    Assert.Equal("a {bc|color " + red + "}d {e|color " + red + "}", CommonUtils.SetColorInString("a@[bc@]d @[e@]", red).Describe());
+                    Assert.Equal("a{bc|color " + red + "}d {e|color " + red + "}", CommonUtils.SetColorInString("a@[bc@]d @[e@]", red).Describe());
                     var icon = CommonUtils.SetImageInString("x[icon]", Resource.Drawable.battery_low).Describe();
                     Assert.StartsWith("x{[icon]|image ", icon);
                     Assert.Contains("battery_low", icon);
