@@ -140,6 +140,12 @@ namespace Android.Runtime
 
         public static unsafe void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => Call(jobject, IntPtr.Zero, jmethod, parms);
         public static unsafe void CallVoidMethod(IntPtr jobject, IntPtr jmethod) => Call(jobject, IntPtr.Zero, jmethod, null);
+
+        public static unsafe void CallVoidMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms)
+        {
+            fixed (JValue* p = parms)
+                Call(jobject, IntPtr.Zero, jmethod, p);
+        }
         public static unsafe IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.NewRef(Call(jobject, IntPtr.Zero, jmethod, parms));
         public static unsafe IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod) => JavaVM.NewRef(Call(jobject, IntPtr.Zero, jmethod, null));
         public static unsafe bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool)Call(jobject, IntPtr.Zero, jmethod, parms);
@@ -157,6 +163,22 @@ namespace Android.Runtime
         public static unsafe void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod) => Call(IntPtr.Zero, jclass, jmethod, null);
         public static unsafe IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.NewRef(Call(IntPtr.Zero, jclass, jmethod, parms));
         public static unsafe IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod) => JavaVM.NewRef(Call(IntPtr.Zero, jclass, jmethod, null));
+
+        /// <summary>A new Java object of the class through its "&lt;init&gt;" method id.</summary>
+        public static unsafe IntPtr NewObject(IntPtr jclass, IntPtr jmethod, JValue* parms)
+        {
+            var m = Method(jmethod);
+            var cls = (JavaClassObject)JavaVM.Resolve(jclass);
+            var (ps, _) = JavaVM.ParseSignature(m.Signature);
+            var args = JavaVM.ReadArguments(ps, (JniArgumentValue*)parms);
+            return JavaVM.NewRef(Guard(() => JavaVM.NewObject(cls.Name, m.Signature, args)));
+        }
+
+        public static unsafe IntPtr NewObject(IntPtr jclass, IntPtr jmethod, params JValue[] parms)
+        {
+            fixed (JValue* p = parms)
+                return NewObject(jclass, jmethod, p);
+        }
 
         // ------------------------------------------------------------ callable wrappers (Implementors)
 
