@@ -403,6 +403,13 @@ namespace AndroidHost
 
         void Back()
         {
+            // A full-screen ad shown by the ad SDK's Java side (a library bundled with the app) is on top: back closes it.
+            var adSdk = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType("DalvaBexJava.StandIn")).FirstOrDefault(t => t != null);
+            if (adSdk?.GetMethod("Dismiss")?.Invoke(null, null) is true)
+            {
+                Print("interstitial dismissed");
+                return;
+            }
             var dialogs = Dialog.Showing;
             if (dialogs.Count > 0)
             {

@@ -45,7 +45,7 @@ namespace BluetoothBatteryCheck.AD
         #region Public
         public static bool ShouldShowConsentDialog
         {
-            get { return DalvaBex.Common.DalvaBex.PersonalInformationManager.ShowConsentDialog(); }
+            get { return DalvaBex.Common.DalvaBex.PersonalInformationManager.ShouldShowConsentDialog(); }
         }
         
         public static bool IsGdprApplies

@@ -5,10 +5,12 @@ using Android.Content;
 using Android.OS;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
+using BluetoothBatteryCheck.AD;
 using BluetoothBatteryCheck.BluetoothDeviceData;
 using BluetoothBatteryCheck.BluetoothModule;
 using BluetoothBatteryCheck.Services;
 using BluetoothBatteryCheck.Utils;
+using DalvaBex.MobileAds;
 
 namespace BluetoothBatteryCheck.Activitys
 {
@@ -63,6 +65,15 @@ namespace BluetoothBatteryCheck.Activitys
 
             FirebaseEventManager.Instance.AppOpen();
 
+            IWDalvaBexInitializer.Initialize(this);
+            IWDalvaBexHelper.Instance.LoadBannerAD(FindViewById<DalvaBexView>(Resource.Id.banner_ad_view));
+            IWDalvaBexHelper.Instance.LoadInterstitialAD(this);
+
+            // The helper subscribes to consent changes when it is first made.
+            var consentHelper = IWGDPRConsentHelper.Instance;
+            if (IWGDPRConsentHelper.ShouldShowConsentDialog)
+                consentHelper.ShowConsentDialog();
+
             BluetoothServiceManager.Instance.Initialize(this);
             BluetoothServiceManager.Instance.StartConnectService();
             BluetoothServiceManager.Instance.StartStayService();
@@ -72,7 +83,22 @@ namespace BluetoothBatteryCheck.Activitys
         {
             base.OnResume();
 
+            IWDalvaBexHelper.Instance.OnResume(this);
             RefreshAllBattery();
+        }
+
+        protected override void OnPause()
+        {
+            IWDalvaBexHelper.Instance.OnPause(this);
+
+            base.OnPause();
+        }
+
+        protected override void OnStop()
+        {
+            IWDalvaBexHelper.Instance.OnStop(this);
+
+            base.OnStop();
         }
 
         /// <summary>
@@ -229,6 +255,9 @@ namespace BluetoothBatteryCheck.Activitys
 
             FirebaseEventManager.Instance.RefreshBattery();
             RefreshBattery(position);
+
+            IWDalvaBexHelper.Instance.PutInForInterstitial();
+            IWDalvaBexHelper.Instance.ShowInterstitialAD();
         }
 
         public void OnServiceConnected(ComponentName name, IBinder service)
