@@ -13,9 +13,13 @@ namespace Java.Lang
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Object", typeof(Object));
 
+        IntPtr handle;
+        bool callableWrapper;
+
+        /// <summary>A managed object: its Java object (a callable wrapper) is made when Java first needs it.</summary>
         public Object()
         {
-            Handle = JavaVM.RegisterAcw(this);
+            callableWrapper = true;
         }
 
         public Object(IntPtr handle, JniHandleOwnership transfer)
@@ -24,7 +28,16 @@ namespace Java.Lang
                 SetHandle(handle, transfer);
         }
 
-        public IntPtr Handle { get; private set; }
+        public IntPtr Handle
+        {
+            get
+            {
+                if (handle == IntPtr.Zero && callableWrapper)
+                    handle = JavaVM.RegisterAcw(this);
+                return handle;
+            }
+            private set => handle = value;
+        }
 
         public JniObjectReference PeerReference => new JniObjectReference(Handle, JniObjectReferenceType.Global);
 
@@ -105,7 +118,9 @@ namespace Java.Lang
         /// <summary>A wrapper of a Java object answers the Java object's toString(); a managed object its .NET name.</summary>
         public override string ToString()
         {
-            var target = Handle == IntPtr.Zero ? null : JavaVM.Resolve(Handle);
+            if (callableWrapper || handle == IntPtr.Zero)
+                return base.ToString();
+            var target = JavaVM.Resolve(handle);
             if (target == null || ReferenceEquals(target, this))
                 return base.ToString();
             return JavaVM.CallJava(target, null, "toString", "()Ljava/lang/String;", Array.Empty<object>()) as string;
@@ -119,10 +134,14 @@ namespace Java.Lang
 
         protected virtual void Dispose(bool disposing)
         {
-            if (Handle == IntPtr.Zero)
+            if (handle == IntPtr.Zero)
+            {
+                callableWrapper = false;
                 return;
+            }
             JavaVM.UnbindPeer(Handle, this);
             Handle = IntPtr.Zero;
+            callableWrapper = false;
         }
     }
 }

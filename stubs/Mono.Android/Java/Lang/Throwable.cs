@@ -11,14 +11,18 @@ namespace Java.Lang
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Throwable", typeof(Throwable));
 
+        IntPtr handle;
+        bool callableWrapper;
+
+        /// <summary>An exception made in managed code: its Java object is made when Java first needs it.</summary>
         public Throwable()
         {
-            Handle = JavaVM.RegisterAcw(this);
+            callableWrapper = true;
         }
 
         public Throwable(string message) : base(message)
         {
-            Handle = JavaVM.RegisterAcw(this);
+            callableWrapper = true;
         }
 
         public Throwable(IntPtr handle, JniHandleOwnership transfer)
@@ -27,7 +31,16 @@ namespace Java.Lang
                 SetHandle(handle, transfer);
         }
 
-        public IntPtr Handle { get; private set; }
+        public IntPtr Handle
+        {
+            get
+            {
+                if (handle == IntPtr.Zero && callableWrapper)
+                    handle = JavaVM.RegisterAcw(this);
+                return handle;
+            }
+            private set => handle = value;
+        }
 
         public JniObjectReference PeerReference => new JniObjectReference(Handle, JniObjectReferenceType.Global);
 
@@ -52,9 +65,10 @@ namespace Java.Lang
 
         protected virtual void Dispose(bool disposing)
         {
-            if (Handle == IntPtr.Zero)
+            callableWrapper = false;
+            if (handle == IntPtr.Zero)
                 return;
-            JavaVM.UnbindPeer(Handle, this);
+            JavaVM.UnbindPeer(handle, this);
             Handle = IntPtr.Zero;
         }
     }
