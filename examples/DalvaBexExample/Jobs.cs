@@ -267,7 +267,7 @@ namespace DalvaBexExample
         {
             public BaseWebView WebView;
 
-            public ExampleMraid(PlacementType placementType) : base(null, "creative-7", placementType, false)
+            public ExampleMraid(PlacementType placementType) : base(null, "creative-7", placementType, true)
             {
             }
 
@@ -275,6 +275,15 @@ namespace DalvaBexExample
             {
                 WebView = base.CreateWebView();
                 return WebView;
+            }
+
+            /// <summary>The ad asks for its own close button; the controller tells its listener (the UseCustomClose event).</summary>
+            public bool AskCustomClose()
+            {
+                bool? told = null;
+                UseCustomClose += (s, e) => told = e.P0;
+                HandleCustomClose(true);
+                return told == true;
             }
 
             public string Fill(string html)
@@ -288,7 +297,8 @@ namespace DalvaBexExample
         /// <summary>5. An MRAID controller fills content through its web view; the web view client and the HTML controller factory make what they name; the MRAID script is there.</summary>
         public static string MraidAndHtml()
         {
-            var interstitial = new ExampleMraid(PlacementType.Interstitial).Fill("<p>ad</p>");
+            var controller = new ExampleMraid(PlacementType.Interstitial);
+            var interstitial = controller.Fill("<p>ad</p>") + $", custom close reported {controller.AskCustomClose()}";
             var inline = new ExampleMraid(PlacementType.Inline).Fill("<p>banner</p>");
             var client = new MraidWebViewClient();
             var html = HtmlControllerFactory.Create(null, "creative-8");
