@@ -18,7 +18,9 @@ namespace BluetoothBatteryCheck.Tests
             Device("Headset", "BB:00:00:00:00:02", "hfp:7"),
             Device("Speaker", "BB:00:00:00:00:03", "none", "a2dp", A2dpOnly),
             Device("Silent", "BB:00:00:00:00:04", "hfp-silent"),
-            Device("Broken", "BB:00:00:00:00:05", "hfp-socketfail"));
+            Device("Broken", "BB:00:00:00:00:05", "hfp-socketfail"),
+            Device("NoFeature", "BB:00:00:00:00:06", "none"),
+            Device("Dropping", "BB:00:00:00:00:07", "hfp-silent", "headset"));
 
         public BatteryReadings()
         {
@@ -51,7 +53,7 @@ namespace BluetoothBatteryCheck.Tests
                 var gauge = (LayerDrawable)app.Row(1).FindViewById<ProgressBar>(Resource.Id.left_battery_level_bar).ProgressDrawable;
                 Assert.Equal(CommonUtils.GetColor(Resource.Color.colorBatteryHigh), gauge.FindDrawableByLayerId(Android.Resource.Id.Progress).FilterColor);
 
-                for (int position = 2; position < 5; position++)
+                for (int position = 2; position < 7; position++)
                     Assert.Equal("battery_unknown", app.Battery(position));
                 return 0;
             });
@@ -63,8 +65,11 @@ namespace BluetoothBatteryCheck.Tests
             Assert.Single(app.Events("app_open"));
             Assert.NotEmpty(app.Events("refresh_all_battery"));
 
+            // A headset without the battery feature is not a failure; one whose hands-free link drops while
+            // it is read is.
             var failures = app.Events("battery_info_fail");
-            Assert.Equal(2, failures.Count);
+            Assert.Equal(3, failures.Count);
+            Assert.Contains(failures, line => line.Contains("fail_combine=Dropping_READ_FAIL"));
             Assert.Contains(failures, line => line.Contains("fail_device=Silent") && line.Contains("fail_error=NO_DATEF_RECEIVED") && line.Contains("fail_combine=Silent_NO_DATEF_RECEIVED"));
             Assert.Contains(failures, line => line.Contains("fail_combine=Broken_SOCKET_ERROR"));
         }
