@@ -31,7 +31,11 @@ namespace BluetoothBatteryCheck.Tests
                 {
                     Assert.True(IWGDPRConsentHelper.IsGdprApplies);
                     Manager.SubscribeConsentStatusChangeListener(listener);
-                    Manager.GrantConsent();
+                    return 0;
+                });
+                Assert.Contains("consent status unknown -> explicit_yes", app.Run("button accept"));
+                app.OnUi(() =>
+                {
                     Assert.Same(ConsentStatus.ExplicitYes, IWGDPRConsentHelper.ConsentStatus);
                     Manager.RevokeConsent();
                     Assert.Same(ConsentStatus.ExplicitNo, IWGDPRConsentHelper.ConsentStatus);

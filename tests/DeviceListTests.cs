@@ -122,10 +122,11 @@ namespace BluetoothBatteryCheck.Tests
         {
             using (var app = Start(null, false, Device("Buds", "AA:00:00:00:00:01", "none")))
             {
-                Assert.Contains("dialog", app.Run("screen"));
+                var title = app.OnUi(() => Application.Context.GetString(Resource.String.title_alert_location_permission_check));
+                Assert.Contains("dialog: " + title, app.Run("screen"));
                 app.Run("button cancel");
                 app.Host.Restart();
-                Assert.DoesNotContain("dialog", app.Run("screen"));
+                Assert.DoesNotContain("dialog: " + title, app.Run("screen"));
             }
         }
     }

@@ -88,6 +88,13 @@ namespace com.dalvabex.common.privacy
             if (!(context is Android.App.Activity))
                 intent.AddFlags(ActivityFlags.NewTask);
             context.StartActivity(intent);
+            // the dialog's page: the user accepts or declines (the host's `button accept` / `button decline`)
+            new Android.App.AlertDialog.Builder(context)
+                .SetTitle("consent")
+                .SetPositiveButton("accept", (sender, e) => grantConsent())
+                .SetNegativeButton("decline", (sender, e) => revokeConsent())
+                .Create()
+                .Show();
             return true;
         }
 
@@ -120,6 +127,7 @@ namespace com.dalvabex.common.privacy
             if (oldStatus == newStatus)
                 return;
             status = newStatus;
+            Android.Util.Log.Info("DalvaBex", "consent status " + oldStatus.getValue() + " -> " + newStatus.getValue());
             context?.GetSharedPreferences(PreferencesName, FileCreationMode.Private).Edit().PutString(StatusKey, newStatus.getValue()).Commit();
             object[] listeners;
             lock (statusListeners)
