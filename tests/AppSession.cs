@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using Android.Views;
 using Android.Widget;
 using AndroidHost;
@@ -47,30 +46,7 @@ namespace BluetoothBatteryCheck.Tests
         public string Run(string command) => Host.Execute(command);
 
         /// <summary>Runs on the app's UI thread, as the app's own code runs.</summary>
-        public T OnUi<T>(Func<T> read)
-        {
-            T value = default;
-            Exception failure = null;
-            using (var done = new ManualResetEventSlim())
-            {
-                new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(() =>
-                {
-                    try
-                    {
-                        value = read();
-                    }
-                    catch (Exception e)
-                    {
-                        failure = e;
-                    }
-                    done.Set();
-                });
-                done.Wait();
-            }
-            if (failure != null)
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
-            return value;
-        }
+        public T OnUi<T>(Func<T> read) => Host.Run(read);
 
         /// <summary>Lets the app run until the condition holds, or fails after the time given.</summary>
         public void WaitFor(Func<bool> condition, int timeoutMs, string what)

@@ -216,7 +216,10 @@ namespace AndroidHost
         }
 
         /// <summary>Runs one command on the UI thread and returns what was printed while it ran.</summary>
-        public string Execute(string commandLine)
+        public string Execute(string commandLine) => Run(() => RunCaptured(commandLine));
+
+        /// <summary>Runs the work on the UI thread and waits for it; an exception it throws is rethrown here.</summary>
+        public T Run<T>(Func<T> work)
         {
             if (stopping)
             {
@@ -224,16 +227,16 @@ namespace AndroidHost
             }
             if (Thread.CurrentThread == uiThread)
             {
-                return RunCaptured(commandLine);
+                return work();
             }
-            string result = null;
+            T result = default;
             Exception failure = null;
             var done = new ManualResetEventSlim();
             new Handler(Looper.MainLooper).Post(() =>
             {
                 try
                 {
-                    result = RunCaptured(commandLine);
+                    result = work();
                 }
                 catch (Exception e)
                 {
