@@ -36,6 +36,9 @@ namespace BluetoothBatteryCheck.Services
             bluetoothProvider.OnBatteryLevel += OnBatteryLevel;
             bluetoothProvider.ProfilesReady += (sender, e) => CheckBattery();
             cycleHandler = new Handler(Looper.MainLooper);
+
+            var manager = (NotificationManager)GetSystemService(NotificationService);
+            manager.CreateNotificationChannel(new NotificationChannel(CHANNEL_ID, "Battery check", NotificationImportance.Low));
         }
 
         public override StartCommandResult OnStartCommand(Intent intent, [GeneratedEnum] StartCommandFlags flags, int startId)
@@ -138,9 +141,6 @@ namespace BluetoothBatteryCheck.Services
 
         private Notification BuildNotification()
         {
-            var manager = (NotificationManager)GetSystemService(NotificationService);
-            manager.CreateNotificationChannel(new NotificationChannel(CHANNEL_ID, "Battery check", NotificationImportance.Low));
-
             var text = new StringBuilder();
             foreach (var info in notifyDeviceInfos)
             {
