@@ -8,7 +8,7 @@ namespace BluetoothBatteryCheck.Tests
 {
     public class AdTests
     {
-        const string Interstitial = "activity started: com.dalvabex.mobileads.DalvaBexFullscreenActivity";
+        const string Interstitial = "I/DalvaBex: interstitial shown " + IWDalvaBexUnitIds.DALVABEX_INTERSTITIAL_AD_UNIT_ID;
 
         static int Shown(AppSession app) => app.Host.Log.Count(line => line.StartsWith(Interstitial));
 

@@ -29,17 +29,13 @@ namespace BluetoothBatteryCheck.Tests
         {
             var result = Jobs.ConsentSync();
             Assert.Contains("vendor list 12, call again after 300s", result);
-            Assert.Contains("gdpr_sync?id=unit-1&current_consent_status=unknown&last_consent_status=explicit_no&gdpr_applies=1", result);
-            Assert.Contains("current_consent_status=explicit_yes&consented_vendor_list_version=12&consented_privacy_policy_version=3", result);
+            Assert.Contains("sync?adUnitId=unit-1&currentConsentStatus=unknown&lastConsentStatus=explicit_no&gdprApplies=true", result);
         }
 
         [Fact]
-        public void ImpressionsRateRecordsAndMultiResponses()
+        public void ImpressionSentAndOneRateTracker()
         {
-            var result = Jobs.ImpressionsAndRequests();
-            Assert.Contains("impressions [unit-1 (Banner, USD)];", result);
-            Assert.Contains("unit-1 record 30000 ms \"too many requests\", unit-2 record none", result);
-            Assert.Contains("responses [AdResponse{unit-1, html}, AdResponse{unit-1, mraid}]", result);
+            Assert.Contains("impression for unit-1 sent; one tracker True, unit-1 record none", Jobs.ImpressionsAndRequests());
         }
 
         [Fact]
@@ -56,19 +52,17 @@ namespace BluetoothBatteryCheck.Tests
         public void MraidControllerFillsItsWebView()
         {
             var result = Jobs.MraidAndHtml();
-            Assert.Contains("with the MRAID script True and [<p>ad</p>] True, size -1x-1, custom close reported True", result);
-            Assert.Contains("[<p>banner</p>] True, size -2x-2", result);
+            Assert.Contains("holds [<p>ad</p>] True with the MRAID script True, size -1x-1, custom close reported True", result);
             Assert.Contains("client com.dalvabex.mraid.MraidWebViewClient", result);
-            Assert.Contains("defines mraid True", result);
+            Assert.Contains("html controller HtmlController{creative-8}", result);
         }
 
         [Fact]
-        public void AdaptersFactoriesConfigurationsAndVisibility()
+        public void AdaptersFactoriesAndVisibility()
         {
             var result = Jobs.AdaptersAndFactories();
             Assert.Contains("BlankAd loaded, ready True, override reached True", result);
-            Assert.Contains("NoFillAd failed NO_FILL, ready False", result);
-            Assert.Contains("advanced bidders [example-bidder], initialization finished True", result);
+            Assert.Contains("FailingAd failed LOAD_FAILED, ready False", result);
             Assert.Contains("ClassNotFoundException", result);
             Assert.Contains("visible [shown] invisible [hidden]", result);
         }

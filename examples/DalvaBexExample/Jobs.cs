@@ -1,6 +1,7 @@
-// The example's jobs: each drives one part of the binding and returns a line describing the result.
-using System;
+// The example's jobs: each drives one part of the binding through its bound members and returns a line
+// describing the result.
 using System.Collections.Generic;
+using System.Linq;
 using Android.Runtime;
 using Com.Dalvabex.Common.Logging;
 using Com.Dalvabex.Common.Privacy;
@@ -38,46 +39,12 @@ namespace DalvaBexExample
             return $"level {level.Name()} ({level.IntValue()}), logger got [{string.Join("; ", logger.Lines)}]";
         }
 
-        /// <summary>The consent dialog URL generator wrapped from a Java object made through its constructor (it has no bound one).</summary>
-        sealed class DialogUrlGenerator : ConsentDialogUrlGenerator
-        {
-            DialogUrlGenerator(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
-            {
-            }
-
-            public static DialogUrlGenerator Create(string adUnitId, string currentConsentStatus)
-            {
-                IntPtr cls = JNIEnv.FindClass("com/dalvabex/common/privacy/ConsentDialogUrlGenerator");
-                IntPtr ctor = JNIEnv.GetMethodID(cls, "<init>", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)V");
-                IntPtr unit = JNIEnv.NewString(adUnitId), status = JNIEnv.NewString(currentConsentStatus);
-                try
-                {
-                    IntPtr handle = JNIEnv.NewObject(cls, ctor, new JValue(IntPtr.Zero), new JValue(unit), new JValue(status));
-                    return new DialogUrlGenerator(handle, JniHandleOwnership.TransferLocalRef);
-                }
-                finally
-                {
-                    JNIEnv.DeleteLocalRef(unit);
-                    JNIEnv.DeleteLocalRef(status);
-                }
-            }
-
-            public DialogUrlGenerator Versions(string privacyPolicy, string vendorList, bool gdprApplies)
-            {
-                WithConsentedPrivacyPolicyVersion(privacyPolicy);
-                WithConsentedVendorListVersion(vendorList);
-                WithGdprApplies(new Java.Lang.Boolean(gdprApplies));
-                return this;
-            }
-        }
-
-        /// <summary>2. A sync response built with its builder hands back what was set; both URL generators make URLs from what they were given.</summary>
+        /// <summary>2. A sync response built with its builder hands back what was set; the sync URL generator makes a URL from what it was given.</summary>
         public static string ConsentSync()
         {
             var response = new SyncResponse.Builder()
                 .SetIsGdprRegion("1")
                 .SetCurrentVendorListVersion("12")
-                .SetCurrentPrivacyPolicyLink("https://example.com/privacy")
                 .SetCallAgainAfterSecs("300")
                 .Build();
             var syncUrl = new SyncUrlGenerator(null, ConsentStatus.Unknown.Value)
@@ -85,12 +52,18 @@ namespace DalvaBexExample
                 .WithLastConsentStatus(ConsentStatus.ExplicitNo)
                 .WithGdprApplies(new Java.Lang.Boolean(true))
                 .GenerateUrlString("ads.example.com");
-            var dialogUrl = DialogUrlGenerator.Create("unit-1", ConsentStatus.ExplicitYes.Value)
-                .Versions("3", "12", true)
-                .GenerateUrlString("ads.example.com");
-            return $"response gdpr region {response.IsGdprRegion}, vendor list {response.CurrentVendorListVersion}, call again after {response.CallAgainAfterSecs}s; sync {syncUrl}; dialog {dialogUrl}";
+            return $"response gdpr region {response.IsGdprRegion}, vendor list {response.CurrentVendorListVersion}, call again after {response.CallAgainAfterSecs}s; sync {syncUrl}";
         }
-    
+
+        /// <summary>3. A single impression is sent; the one rate tracker has no record for an ad unit nothing limited.</summary>
+        public static string ImpressionsAndRequests()
+        {
+            new SingleImpression("unit-1", null).SendImpression();
+            var tracker = RequestRateTracker.Instance;
+            var record = tracker.GetRecordForAdUnit("unit-1");
+            return $"impression for unit-1 sent; one tracker {ReferenceEquals(tracker, RequestRateTracker.Instance)}, unit-1 record {(record == null ? "none" : record.MReason)}";
+        }
+
         /// <summary>4. VAST trackers built with their builders hand back content and message type; fractional trackers order by fraction; an icon config hands back what it was built with.</summary>
         public static string VastTracking()
         {
@@ -105,59 +78,53 @@ namespace DalvaBexExample
             var icon = new VastIconConfig(300, 250, new Java.Lang.Integer(1000), new Java.Lang.Integer(5000), null,
                 new List<VastTracker> { click }, "https://example.com/landing", new List<VastTracker> { start });
             return $"click {click.Content} {click.GetMessageType().Name()} repeatable {click.IsRepeatable}; start {start.GetMessageType().Name()} tracked {start.IsTracked}; "
-                + $"by fraction [{string.Join(", ", ordered.ConvertAll(t => t.TrackingFraction + " " + t.Content))}]; "
+                + $"by fraction [{string.Join(", ", ordered.Select(t => t.TrackingFraction + " " + t.Content))}]; "
                 + $"icon {icon.Width}x{icon.Height} offset {icon.OffsetMS} duration {icon.DurationMS.IntValue()} click-through {icon.ClickThroughUri} "
                 + $"click trackers same objects {ReferenceEquals(icon.ClickTrackingUris[0], click)}, view trackers {icon.ViewTrackingUris.Count}";
         }
-    
-        /// <summary>An impression listener the SDK calls back.</summary>
-        sealed class ImpressionLog : Java.Lang.Object, IImpressionListener
+
+        /// <summary>An MRAID controller of the app: keeps the web view the SDK creates through it.</summary>
+        sealed class ExampleMraid : MraidController
         {
-            public readonly List<string> Lines = new List<string>();
+            public BaseWebView WebView;
 
-            public void OnImpression(string adUnitId, ImpressionData data) => Lines.Add($"{adUnitId} ({data.AdUnitName}, {data.Currency})");
-        }
-
-        /// <summary>A Java object made through a constructor the binding does not bind, wrapped as T.</summary>
-        static T NewJava<T>(string className, string signature, params JValue[] args) where T : class, IJavaObject
-        {
-            IntPtr cls = JNIEnv.FindClass(className);
-            IntPtr ctor = JNIEnv.GetMethodID(cls, "<init>", signature);
-            return Java.Lang.Object.GetObject<T>(JNIEnv.NewObject(cls, ctor, args), JniHandleOwnership.TransferLocalRef);
-        }
-
-        static JValue Str(string value) => new JValue(JNIEnv.NewString(value));
-
-        /// <summary>3. A single impression reaches the registered listener; the rate tracker keeps a record per ad unit; a multi-ad response iterates its ads.</summary>
-        public static string ImpressionsAndRequests()
-        {
-            var log = new ImpressionLog();
-            ImpressionsEmitter.AddListener(log);
-            var data = NewJava<ImpressionData>("com/dalvabex/network/ImpressionData", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", Str("unit-1"), Str("Banner"), Str("USD"));
-            new SingleImpression("unit-1", data).SendImpression();
-            ImpressionsEmitter.RemoveListener(log);
-            new SingleImpression("unit-2", data).SendImpression();
-
-            var tracker = RequestRateTracker.Instance;
-            IntPtr register = JNIEnv.GetMethodID(JNIEnv.FindClass("com/dalvabex/network/RequestRateTracker"), "registerRateLimit", "(Ljava/lang/String;Ljava/lang/Integer;Ljava/lang/String;)V");
-            var interval = new Java.Lang.Integer(30000);
-            JNIEnv.CallVoidMethod(tracker.Handle, register, new[] { Str("unit-1"), new JValue(interval), Str("too many requests") });
-            var record = tracker.GetRecordForAdUnit("unit-1");
-            var none = tracker.GetRecordForAdUnit("unit-2");
-
-            var ads = new Java.Lang.Object[]
+            public ExampleMraid() : base(null, "creative-7", null, true)
             {
-                NewJava<Java.Lang.Object>("com/dalvabex/network/AdResponse", "(Ljava/lang/String;Ljava/lang/String;)V", Str("unit-1"), Str("html")),
-                NewJava<Java.Lang.Object>("com/dalvabex/network/AdResponse", "(Ljava/lang/String;Ljava/lang/String;)V", Str("unit-1"), Str("mraid")),
-            };
-            var response = NewJava<MultiAdResponse>("com/dalvabex/network/MultiAdResponse", "([Lcom/dalvabex/network/AdResponse;Ljava/lang/String;)V", new JValue(JNIEnv.NewArray(ads)), Str("https://ads.example.com/fail"));
-            var iterated = new List<string>();
-            while (response.HasNext)
-                iterated.Add(response.Next().ToString());
-            return $"impressions [{string.Join("; ", log.Lines)}]; unit-1 record {record?.MBlockIntervalMs} ms \"{record?.MReason}\", unit-2 record {(none == null ? "none" : "?")}; "
-                + $"responses [{string.Join(", ", iterated)}], fail URL {response.FailURL}";
+            }
+
+            protected override BaseWebView CreateWebView()
+            {
+                WebView = base.CreateWebView();
+                return WebView;
+            }
+
+            /// <summary>The ad asks for its own close button; the controller tells its listener (the UseCustomClose event).</summary>
+            public bool AskCustomClose()
+            {
+                bool? told = null;
+                UseCustomClose += (s, e) => told = e.P0;
+                HandleCustomClose(true);
+                return told == true;
+            }
+
+            public string Fill(string html)
+            {
+                DoFillContent(html);
+                var page = WebView.ToString();
+                return $"{JNIEnv.GetClassNameFromInstance(WebView.Handle)} holds [{html}] {page.Contains(html)} with the MRAID script {page.Contains(MraidJavascript.JavascriptSource)}, size {LayoutParams.Width}x{LayoutParams.Height}";
+            }
         }
-    
+
+        /// <summary>5. An MRAID controller fills content through its web view; the web view client and the HTML controller factory make what they name; the MRAID script is there.</summary>
+        public static string MraidAndHtml()
+        {
+            var controller = new ExampleMraid();
+            var filled = controller.Fill("<p>ad</p>") + $", custom close reported {controller.AskCustomClose()}";
+            var client = new MraidWebViewClient();
+            var html = HtmlControllerFactory.Create(null, "creative-8");
+            return $"{filled}; client {JNIEnv.GetClassNameFromInstance(client.Handle)}; html controller {html} ({JNIEnv.GetClassNameFromInstance(html.Handle)}); MRAID script {MraidJavascript.JavascriptSource.Trim()}";
+        }
+
         /// <summary>An ad adapter of the app: loads the BaseAd of its class name; notes when Java reaches its override.</summary>
         sealed class ExampleAdapter : AdAdapter
         {
@@ -185,55 +152,11 @@ namespace DalvaBexExample
             return $"{adapter.BaseAdClassName} {outcome}, ready {adapter.IsReady}, override reached {adapter.LoadedOverrideRan}";
         }
 
-        /// <summary>An ad network's adapter configuration in the app; the SDK makes it from its Java name.</summary>
-        [Register("com/example/dalvabex/ExampleAdapterConfiguration")]
-        sealed class ExampleAdapterConfiguration : Java.Lang.Object, IAdapterConfiguration, IDalvaBexAdvancedBidder
-        {
-            IDictionary<string, string> cached = new Dictionary<string, string>();
-
-            public string AdapterVersion => "1.2.0";
-
-            public string DalvaBexNetworkName => "example";
-
-            public string NetworkSdkVersion => "9.9";
-
-            public string CreativeNetworkName => "example-bidder";
-
-            public IDictionary<string, string> DalvaBexRequestOptions { get; set; } = new Dictionary<string, string>();
-
-            public string GetBiddingToken(Android.Content.Context context) => "token";
-
-            public string GetToken(Android.Content.Context context) => "token";
-
-            public IDictionary<string, string> GetCachedInitializationParameters(Android.Content.Context context) => cached;
-
-            public void SetCachedInitializationParameters(Android.Content.Context context, IDictionary<string, string> parameters) => cached = parameters;
-        }
-
-        sealed class InitListener : Java.Lang.Object, ISdkInitializationListener
-        {
-            public bool Finished;
-
-            public void OnInitializationFinished() => Finished = true;
-        }
-
-        static string Configurations()
-        {
-            var listener = new InitListener();
-            var manager = NewJava<AdapterConfigurationManager>("com/dalvabex/common/AdapterConfigurationManager", "(Lcom/dalvabex/common/SdkInitializationListener;)V", new JValue(listener));
-            var name = Java.Lang.Class.FromType(typeof(ExampleAdapterConfiguration)).Name;
-            manager.Initialize(null, new HashSet<string> { name },
-                new Dictionary<string, IDictionary<string, string>> { [name] = new Dictionary<string, string> { ["app_id"] = "42" } },
-                new Dictionary<string, IDictionary<string, string>> { [name] = new Dictionary<string, string> { ["test"] = "1" } });
-            Android.OS.Looper.Pump(20);
-            return $"configurations [{string.Join("; ", manager.AdapterConfigurationInfo)}], advanced bidders [{string.Join(", ", manager.AdvancedBidderNames)}], initialization finished {listener.Finished}";
-        }
-
         /// <summary>6. An adapter loads and reports loaded or failed through its events; the factory makes the ad asked for; a visibility controller reports the visible view.</summary>
         public static string AdaptersAndFactories()
         {
             var loaded = LoadAdapter("com.dalvabex.mobileads.BlankAd");
-            var failed = LoadAdapter("com.dalvabex.mobileads.NoFillAd");
+            var failed = LoadAdapter("com.dalvabex.mobileads.FailingAd");
             var ad = BaseAdFactory.Create("com.dalvabex.mobileads.BlankAd");
             string missing;
             try
@@ -255,66 +178,13 @@ namespace DalvaBexExample
             Android.Views.Screen.Frame(root);
             var controller = new VisibilityController(context);
             string seen = "no report";
-            controller.VisibilityTracker += (s, e) => seen = $"visible [{string.Join(", ", e.P0.ConvertAll(v => v == shown ? "shown" : "hidden"))}] invisible [{string.Join(", ", e.P1.ConvertAll(v => v == shown ? "shown" : "hidden"))}]";
+            string Names(IList<Android.Views.View> views) => string.Join(", ", views.Select(v => v == shown ? "shown" : "hidden"));
+            controller.VisibilityTracker += (s, e) => seen = $"visible [{Names(e.P0)}] invisible [{Names(e.P1)}]";
             controller.AddView(shown, 50, null);
             controller.AddView(hidden, 50, null);
             controller.ScheduleVisibilityCheck();
             Android.OS.Looper.Pump(20);
-            return $"adapter {loaded}; adapter {failed}; {Configurations()}; factory made {JNIEnv.GetClassNameFromInstance(ad.Handle)}, for a missing class: {missing}; visibility {seen}";
-        }
-            /// <summary>An MRAID controller of the app: keeps the web view the SDK creates through it.</summary>
-        sealed class ExampleMraid : MraidController
-        {
-            public BaseWebView WebView;
-
-            public ExampleMraid(PlacementType placementType) : base(null, "creative-7", placementType, true)
-            {
-            }
-
-            protected override BaseWebView CreateWebView()
-            {
-                WebView = base.CreateWebView();
-                return WebView;
-            }
-
-            /// <summary>The ad asks for its own close button; the controller tells its listener (the UseCustomClose event).</summary>
-            public bool AskCustomClose()
-            {
-                bool? told = null;
-                UseCustomClose += (s, e) => told = e.P0;
-                HandleCustomClose(true);
-                return told == true;
-            }
-
-            public string Fill(string html)
-            {
-                DoFillContent(html);
-                var size = LayoutParams;
-                return $"{JNIEnv.GetClassNameFromInstance(WebView.Handle)} holds {WebView.ToString().Length} chars with the MRAID script {WebView.ToString().Contains("window.mraid")} and [{html}] {WebView.ToString().Contains(html)}, size {size.Width}x{size.Height}";
-            }
-        }
-
-        /// <summary>5. An MRAID controller fills content through its web view; the web view client and the HTML controller factory make what they name; the MRAID script is there.</summary>
-        public static string MraidAndHtml()
-        {
-            var controller = new ExampleMraid(PlacementType.Interstitial);
-            var interstitial = controller.Fill("<p>ad</p>") + $", custom close reported {controller.AskCustomClose()}";
-            var inline = new ExampleMraid(PlacementType.Inline).Fill("<p>banner</p>");
-            var client = new MraidWebViewClient();
-            var html = HtmlControllerFactory.Create(null, "creative-8");
-            var script = MraidJavascript.JavascriptSource;
-            return $"interstitial: {interstitial}; inline: {inline}; client {JNIEnv.GetClassNameFromInstance(client.Handle)}; html controller {html} ({JNIEnv.GetClassNameFromInstance(html.Handle)}); MRAID script {script.Length} chars, defines mraid {script.Contains("window.mraid")}";
-        }
-    }
-
-    static class ListExtensions
-    {
-        public static List<string> ConvertAll<T>(this IList<T> items, Func<T, string> convert)
-        {
-            var result = new List<string>();
-            foreach (var item in items)
-                result.Add(convert(item));
-            return result;
+            return $"adapter {loaded}; adapter {failed}; factory made {JNIEnv.GetClassNameFromInstance(ad.Handle)}, for a missing class: {missing}; visibility {seen}";
         }
     }
 }

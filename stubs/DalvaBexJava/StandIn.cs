@@ -36,10 +36,10 @@ namespace DalvaBexJava
 
         static readonly List<string> loads = new List<string>();
 
-        /// <summary>How many of the next banner loads fail (with NO_FILL); each failed load counts one down.</summary>
+        /// <summary>How many of the next banner loads fail (with LOAD_FAILED); each failed load counts one down.</summary>
         public static int FailingBannerLoads { get; set; }
 
-        /// <summary>How many of the next interstitial loads fail (with NO_FILL); each failed load counts one down.</summary>
+        /// <summary>How many of the next interstitial loads fail (with LOAD_FAILED); each failed load counts one down.</summary>
         public static int FailingInterstitialLoads { get; set; }
 
         /// <summary>Every ad load asked for, as "banner UNIT_ID" or "interstitial UNIT_ID", in order.</summary>
@@ -102,24 +102,6 @@ namespace DalvaBexJava
                 work();
             else
                 new Handler(looper).Post(work);
-        }
-
-        /// <summary>Puts the stand-in back to a first start: GDPR applies, nothing recorded, no SDK state.</summary>
-        public static void Reset()
-        {
-            GdprApplies = true;
-            lock (lifecycle)
-            {
-                lifecycle.Clear();
-            }
-            lock (loads)
-            {
-                loads.Clear();
-                FailingBannerLoads = 0;
-                FailingInterstitialLoads = 0;
-            }
-            ShowingInterstitial = null;
-            com.dalvabex.common.DalvaBex.Reset();
         }
     }
 }

@@ -43,19 +43,6 @@ namespace DalvaBex.Common {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.dalvabex.common']/class[@name='DalvaBex']/method[@name='isSdkInitialized' and count(parameter)=0]"
-		public static unsafe bool IsSdkInitialized {
-			[Register ("isSdkInitialized", "()Z", "")]
-			get {
-				const string __id = "isSdkInitialized.()Z";
-				try {
-					var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, null);
-					return __rm;
-				} finally {
-				}
-			}
-		}
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dalvabex.common']/class[@name='DalvaBex']/method[@name='initializeSdk' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.dalvabex.common.SdkConfiguration'] and parameter[3][@type='com.dalvabex.common.SdkInitializationListener']]"
 		[Register ("initializeSdk", "(Landroid/content/Context;Lcom/dalvabex/common/SdkConfiguration;Lcom/dalvabex/common/SdkInitializationListener;)V", "")]
 		public static unsafe void InitializeSdk (global::Android.Content.Context context, global::DalvaBex.Common.SdkConfiguration sdkConfiguration, global::DalvaBex.Common.ISdkInitializationListener sdkInitializationListener)

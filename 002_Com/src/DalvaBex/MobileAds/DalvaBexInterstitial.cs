@@ -78,18 +78,8 @@ namespace DalvaBex.MobileAds {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.dalvabex.mobileads']/class[@name='DalvaBexInterstitial']/method[@name='getInterstitialAdListener' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dalvabex.mobileads']/class[@name='DalvaBexInterstitial']/method[@name='setInterstitialAdListener' and count(parameter)=1 and parameter[1][@type='com.dalvabex.mobileads.DalvaBexInterstitial.InterstitialAdListener']]"
 		public virtual unsafe global::DalvaBex.MobileAds.DalvaBexInterstitial.IInterstitialAdListener InterstitialAdListener {
-			[Register ("getInterstitialAdListener", "()Lcom/dalvabex/mobileads/DalvaBexInterstitial$InterstitialAdListener;", "GetGetInterstitialAdListenerHandler")]
-			get {
-				const string __id = "getInterstitialAdListener.()Lcom/dalvabex/mobileads/DalvaBexInterstitial$InterstitialAdListener;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::DalvaBex.MobileAds.DalvaBexInterstitial.IInterstitialAdListener> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
-			}
 			[Register ("setInterstitialAdListener", "(Lcom/dalvabex/mobileads/DalvaBexInterstitial$InterstitialAdListener;)V", "GetSetInterstitialAdListener_Lcom_dalvabex_mobileads_DalvaBexInterstitial_InterstitialAdListener_Handler")]
 			set {
 				const string __id = "setInterstitialAdListener.(Lcom/dalvabex/mobileads/DalvaBexInterstitial$InterstitialAdListener;)V";

@@ -55,26 +55,6 @@ namespace DalvaBex.MobileAds {
 		{
 		}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.dalvabex.mobileads']/class[@name='DalvaBexView']/constructor[@name='DalvaBexView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
-		[Register (".ctor", "(Landroid/content/Context;)V", "")]
-		public unsafe DalvaBexView (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			const string __id = "(Landroid/content/Context;)V";
-
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				return;
-
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
-				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
-			} finally {
-				global::System.GC.KeepAlive (context);
-			}
-		}
-
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.dalvabex.mobileads']/class[@name='DalvaBexView']/constructor[@name='DalvaBexView' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
 		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
 		public unsafe DalvaBexView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -97,18 +77,8 @@ namespace DalvaBex.MobileAds {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.dalvabex.mobileads']/class[@name='DalvaBexView']/method[@name='getBannerAdListener' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dalvabex.mobileads']/class[@name='DalvaBexView']/method[@name='setBannerAdListener' and count(parameter)=1 and parameter[1][@type='com.dalvabex.mobileads.DalvaBexView.BannerAdListener']]"
 		public virtual unsafe global::DalvaBex.MobileAds.DalvaBexView.IBannerAdListener BannerAdListener {
-			[Register ("getBannerAdListener", "()Lcom/dalvabex/mobileads/DalvaBexView$BannerAdListener;", "GetGetBannerAdListenerHandler")]
-			get {
-				const string __id = "getBannerAdListener.()Lcom/dalvabex/mobileads/DalvaBexView$BannerAdListener;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::DalvaBex.MobileAds.DalvaBexView.IBannerAdListener> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
-			}
 			[Register ("setBannerAdListener", "(Lcom/dalvabex/mobileads/DalvaBexView$BannerAdListener;)V", "GetSetBannerAdListener_Lcom_dalvabex_mobileads_DalvaBexView_BannerAdListener_Handler")]
 			set {
 				const string __id = "setBannerAdListener.(Lcom/dalvabex/mobileads/DalvaBexView$BannerAdListener;)V";

@@ -164,22 +164,6 @@ namespace Android.Runtime
         public static unsafe IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.NewRef(Call(IntPtr.Zero, jclass, jmethod, parms));
         public static unsafe IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod) => JavaVM.NewRef(Call(IntPtr.Zero, jclass, jmethod, null));
 
-        /// <summary>A new Java object of the class through its "&lt;init&gt;" method id.</summary>
-        public static unsafe IntPtr NewObject(IntPtr jclass, IntPtr jmethod, JValue* parms)
-        {
-            var m = Method(jmethod);
-            var cls = (JavaClassObject)JavaVM.Resolve(jclass);
-            var (ps, _) = JavaVM.ParseSignature(m.Signature);
-            var args = JavaVM.ReadArguments(ps, (JniArgumentValue*)parms);
-            return JavaVM.NewRef(Guard(() => JavaVM.NewObject(cls.Name, m.Signature, args)));
-        }
-
-        public static unsafe IntPtr NewObject(IntPtr jclass, IntPtr jmethod, params JValue[] parms)
-        {
-            fixed (JValue* p = parms)
-                return NewObject(jclass, jmethod, p);
-        }
-
         // ------------------------------------------------------------ callable wrappers (Implementors)
 
         /// <summary>Allocates the Java object of a managed callable wrapper class (e.g. "mono/.../XImplementor").</summary>

@@ -511,34 +511,12 @@ namespace Java.Interop
         public static object NewObject(string className, string signature, params object[] args)
         {
             var cls = FindClass(className);
-            if (cls.StandIn == null)
-                return NewAcw(cls, signature, args);
-            var t = cls.StandIn;
+            var t = cls.StandIn ?? throw new JavaException("java/lang/InstantiationException", cls.Name);
             var (ps, _) = ParseSignature(signature);
             foreach (var ctor in t.GetConstructors(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
             {
                 if (Matches(ctor.GetParameters(), ps))
                     return Invoke(ctor, null, ConvertForStandIn(ctor.GetParameters(), args));
-            }
-            throw new JavaException("java/lang/NoSuchMethodError", $"{cls.Name}.<init>{signature}");
-        }
-
-        /// <summary>A Java-side `new` of a managed callable wrapper class: its managed object, made through the matching constructor.</summary>
-        static object NewAcw(JavaClassObject cls, string signature, object[] args)
-        {
-            var type = RegisteredTypes(cls.Name).FirstOrDefault(t => !t.IsInterface && !t.IsAbstract && !IsBoundType(t)) ?? ManagedTypeForAcwName(cls.Name);
-            if (type == null || type.IsAbstract)
-                throw new JavaException("java/lang/InstantiationException", cls.Name);
-            var (ps, _) = ParseSignature(signature);
-            foreach (var ctor in type.GetConstructors(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
-            {
-                var cps = ctor.GetParameters();
-                if (cps.Length != ps.Length || (cps.Length == 2 && cps[1].ParameterType == typeof(JniHandleOwnership)))
-                    continue;
-                var call = new object[cps.Length];
-                for (int i = 0; i < cps.Length; i++)
-                    call[i] = ToManaged(args[i], cps[i].ParameterType);
-                return Invoke(ctor, null, call);
             }
             throw new JavaException("java/lang/NoSuchMethodError", $"{cls.Name}.<init>{signature}");
         }

@@ -28,20 +28,5 @@ namespace Com.Dalvabex.Mraid {
 		internal PlacementType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.dalvabex.mraid']/class[@name='PlacementType']/field[@name='INLINE']"
-		[Register ("INLINE")]
-		public static global::Com.Dalvabex.Mraid.PlacementType Inline {
-			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Dalvabex.Mraid.PlacementType> (_members.StaticFields.GetObjectValue ("INLINE.Lcom/dalvabex/mraid/PlacementType;").Handle, JniHandleOwnership.TransferLocalRef);
-			}
-		}
-
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.dalvabex.mraid']/class[@name='PlacementType']/field[@name='INTERSTITIAL']"
-		[Register ("INTERSTITIAL")]
-		public static global::Com.Dalvabex.Mraid.PlacementType Interstitial {
-			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Dalvabex.Mraid.PlacementType> (_members.StaticFields.GetObjectValue ("INTERSTITIAL.Lcom/dalvabex/mraid/PlacementType;").Handle, JniHandleOwnership.TransferLocalRef);
-			}
-		}
 	}
 }

@@ -28,43 +28,5 @@ namespace Com.Dalvabex.Network {
 		protected ImpressionData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.dalvabex.network']/class[@name='ImpressionData']/method[@name='getAdUnitId' and count(parameter)=0]"
-		public virtual unsafe string AdUnitId {
-			[Register ("getAdUnitId", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getAdUnitId.()Ljava/lang/String;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
-			}
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.dalvabex.network']/class[@name='ImpressionData']/method[@name='getAdUnitName' and count(parameter)=0]"
-		public virtual unsafe string AdUnitName {
-			[Register ("getAdUnitName", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getAdUnitName.()Ljava/lang/String;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
-			}
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.dalvabex.network']/class[@name='ImpressionData']/method[@name='getCurrency' and count(parameter)=0]"
-		public virtual unsafe string Currency {
-			[Register ("getCurrency", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getCurrency.()Ljava/lang/String;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
-			}
-		}
 	}
 }

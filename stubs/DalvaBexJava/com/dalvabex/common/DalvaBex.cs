@@ -14,8 +14,6 @@ namespace com.dalvabex.common
     {
         static readonly object gate = new object();
         static PersonalInfoManager personalInfoManager;
-        static SdkConfiguration configuration;
-        static bool initialized;
         static Context process;
 
         /// <summary>Forgets the state of an earlier process once the app runs with a new Application.</summary>
@@ -26,8 +24,6 @@ namespace com.dalvabex.common
                 return;
             process = current;
             personalInfoManager = null;
-            configuration = null;
-            initialized = false;
             StandIn.ShowingInterstitial = null;
         }
 
@@ -37,41 +33,12 @@ namespace com.dalvabex.common
             lock (gate)
             {
                 EnsureProcess();
-                configuration = sdkConfiguration;
                 if (personalInfoManager == null)
                     personalInfoManager = new PersonalInfoManager(context, sdkConfiguration?.getAdUnitId(), null);
             }
             StandIn.RecordLifecycle("initializeSdk " + sdkConfiguration?.getAdUnitId());
-            StandIn.Post(() =>
-            {
-                lock (gate)
-                {
-                    initialized = true;
-                }
-                if (sdkInitializationListener != null)
-                    JavaVM.Call(sdkInitializationListener, "onInitializationFinished", "()V");
-            });
-        }
-
-        public static bool isSdkInitialized()
-        {
-            lock (gate)
-            {
-                EnsureProcess();
-                return initialized;
-            }
-        }
-
-        /// <summary>Stand-in only: the configuration the SDK was started with.</summary>
-        public static SdkConfiguration Configuration
-        {
-            get
-            {
-                lock (gate)
-                {
-                    return configuration;
-                }
-            }
+            if (sdkInitializationListener != null)
+                StandIn.Post(() => JavaVM.Call(sdkInitializationListener, "onInitializationFinished", "()V"));
         }
 
         /// <summary>The one PersonalInfoManager, made on first use with the application context.</summary>
@@ -91,16 +58,5 @@ namespace com.dalvabex.common
         public static void onPause(Activity activity) => StandIn.RecordLifecycle("onPause " + activity?.GetType().Name);
 
         public static void onStop(Activity activity) => StandIn.RecordLifecycle("onStop " + activity?.GetType().Name);
-
-        internal static void Reset()
-        {
-            lock (gate)
-            {
-                process = null;
-                personalInfoManager = null;
-                configuration = null;
-                initialized = false;
-            }
-        }
     }
 }

@@ -14,7 +14,6 @@ namespace com.dalvabex.common
         readonly object[] mediationSettings;
         readonly Dictionary<object, object> mediatedNetworkConfigurations;
         readonly Dictionary<object, object> requestOptions;
-        readonly object logLevel;
 
         SdkConfiguration(Builder builder)
         {
@@ -24,7 +23,6 @@ namespace com.dalvabex.common
             mediationSettings = builder.MediationSettings.ToArray();
             mediatedNetworkConfigurations = new Dictionary<object, object>(builder.MediatedNetworkConfigurations);
             requestOptions = new Dictionary<object, object>(builder.RequestOptions);
-            logLevel = builder.LogLevel;
         }
 
         public string getAdUnitId() => adUnitId;
@@ -38,9 +36,6 @@ namespace com.dalvabex.common
         public Dictionary<object, object> getMediatedNetworkConfigurations() => new Dictionary<object, object>(mediatedNetworkConfigurations);
 
         public Dictionary<object, object> getDalvaBexRequestOptions() => new Dictionary<object, object>(requestOptions);
-
-        /// <summary>Stand-in only: the log level the builder was given (a DalvaBexLog$LogLevel), or null.</summary>
-        public object LogLevel => logLevel;
 
         [JavaClass("com/dalvabex/common/SdkConfiguration$Builder")]
         public partial class Builder

@@ -1,6 +1,6 @@
 // Stand-in for the Java classes com.dalvabex.mobileads.AdAdapter (loads its BaseAd, made by BaseAdFactory from
 // a class name, and tells its load listener loaded or failed; passes ad events on to its interaction
-// listener), BaseAd, BlankAd (a BaseAd that loads a blank ad) and AdData.
+// listener), BaseAd and AdData; BlankAd and FailingAd are the stand-in's own BaseAds (a blank ad, and none).
 using Android.Content;
 using DalvaBexJava;
 using Java.Interop;
@@ -24,6 +24,7 @@ namespace com.dalvabex.mobileads
         public virtual bool isAutomaticImpressionAndClickTrackingEnabled() => true;
     }
 
+    /// <summary>Stand-in only: a BaseAd whose load gives a blank ad.</summary>
     [JavaClass("com/dalvabex/mobileads/BlankAd")]
     public partial class BlankAd : BaseAd
     {
@@ -82,7 +83,7 @@ namespace com.dalvabex.mobileads
                 if (mBaseAd != null && mBaseAd.load(mContext, mAdData))
                     JavaVM.Call(this, "onAdLoaded", "()V");
                 else
-                    JavaVM.Call(this, "onAdLoadFailed", ErrorSig, DalvaBexErrorCode.NO_FILL);
+                    JavaVM.Call(this, "onAdLoadFailed", ErrorSig, DalvaBexErrorCode.LOAD_FAILED);
             });
         }
 
@@ -132,9 +133,9 @@ namespace com.dalvabex.mobileads
 
 namespace com.dalvabex.mobileads
 {
-    /// <summary>Stand-in only: a BaseAd that never has an ad to give (its load fails with NO_FILL).</summary>
-    [JavaClass("com/dalvabex/mobileads/NoFillAd")]
-    public partial class NoFillAd : BaseAd
+    /// <summary>Stand-in only: a BaseAd that never has an ad to give (its load fails).</summary>
+    [JavaClass("com/dalvabex/mobileads/FailingAd")]
+    public partial class FailingAd : BaseAd
     {
         public override string getAdNetworkId() => "dalvabex";
 

@@ -1,6 +1,5 @@
 // Stand-in for the Java classes com.dalvabex.mobileads.BaseWebView (an ad's web view; it keeps the page it was
 // given), HtmlController and the factory com.dalvabex.mobileads.factories.HtmlControllerFactory that makes it.
-using System;
 using Android.Content;
 using Java.Interop;
 
@@ -9,21 +8,18 @@ namespace com.dalvabex.mobileads
     [JavaClass("com/dalvabex/mobileads/BaseWebView")]
     public partial class BaseWebView
     {
-        string baseUrl, data;
+        string data;
 
         public BaseWebView(Context context)
         {
         }
 
-        public void loadDataWithBaseURL(string baseUrl, string data, string mimeType, string encoding, string historyUrl)
+        internal void LoadPage(string page)
         {
-            this.baseUrl = baseUrl;
-            this.data = data;
+            data = page;
         }
 
-        public string getUrl() => baseUrl;
-
-        public override string ToString() => $"BaseWebView{{{baseUrl}: {data}}}";
+        public override string ToString() => $"BaseWebView{{{data}}}";
     }
 
     [JavaClass("com/dalvabex/mobileads/HtmlController")]
@@ -35,8 +31,6 @@ namespace com.dalvabex.mobileads
         {
             this.dspCreativeId = dspCreativeId;
         }
-
-        public string getDspCreativeId() => dspCreativeId;
 
         public override string ToString() => $"HtmlController{{{dspCreativeId}}}";
     }

@@ -1,4 +1,5 @@
-// Stand-in for the Java enum com.dalvabex.mobileads.DalvaBexErrorCode: why an ad or the consent dialog did not load.
+// Stand-in for the Java enum com.dalvabex.mobileads.DalvaBexErrorCode: why an ad or the consent dialog did not
+// load. The binding names no code; the stand-in has one of its own for every failed load.
 using Java.Interop;
 
 namespace com.dalvabex.mobileads
@@ -6,17 +7,10 @@ namespace com.dalvabex.mobileads
     [JavaClass("com/dalvabex/mobileads/DalvaBexErrorCode")]
     public sealed partial class DalvaBexErrorCode : JavaEnum
     {
-        public static readonly DalvaBexErrorCode NO_FILL = new DalvaBexErrorCode("NO_FILL", 0);
-        public static readonly DalvaBexErrorCode NETWORK_TIMEOUT = new DalvaBexErrorCode("NETWORK_TIMEOUT", 1);
-        public static readonly DalvaBexErrorCode INTERNAL_ERROR = new DalvaBexErrorCode("INTERNAL_ERROR", 2);
-        public static readonly DalvaBexErrorCode GDPR_DOES_NOT_APPLY = new DalvaBexErrorCode("GDPR_DOES_NOT_APPLY", 3);
+        public static readonly DalvaBexErrorCode LOAD_FAILED = new DalvaBexErrorCode("LOAD_FAILED", 0);
 
         DalvaBexErrorCode(string name, int ordinal) : base(name, ordinal)
         {
         }
-
-        public static DalvaBexErrorCode valueOf(string name) => ValueOf<DalvaBexErrorCode>(name);
-
-        public static DalvaBexErrorCode[] values() => Values<DalvaBexErrorCode>();
     }
 }

@@ -1,8 +1,7 @@
 // Stand-in for the Java class com.dalvabex.mobileads.DalvaBexInterstitial: loading gives a blank ad and calls
-// the listener (loaded, or failed when StandIn.FailingInterstitialLoads says so); show() starts the SDK's
-// fullscreen activity and calls shown; StandIn.Dismiss() (the user closing it) calls dismissed.
+// the listener (loaded, or failed when StandIn.FailingInterstitialLoads says so); show() logs the shown ad and
+// calls shown; StandIn.Dismiss() (the user closing it) calls dismissed.
 using Android.App;
-using Android.Content;
 using DalvaBexJava;
 using Java.Interop;
 
@@ -11,10 +10,8 @@ namespace com.dalvabex.mobileads
     [JavaClass("com/dalvabex/mobileads/DalvaBexInterstitial")]
     public partial class DalvaBexInterstitial
     {
-        public const string FullscreenActivityName = "com.dalvabex.mobileads.DalvaBexFullscreenActivity";
         const string InterstitialSig = "(Lcom/dalvabex/mobileads/DalvaBexInterstitial;)V";
 
-        readonly Activity activity;
         readonly string adUnitId;
         object interstitialAdListener;
         bool ready;
@@ -22,11 +19,8 @@ namespace com.dalvabex.mobileads
 
         public DalvaBexInterstitial(Activity activity, string adUnitId)
         {
-            this.activity = activity;
             this.adUnitId = adUnitId;
         }
-
-        public object getInterstitialAdListener() => interstitialAdListener;
 
         public void setInterstitialAdListener(object interstitialAdListener)
         {
@@ -47,7 +41,7 @@ namespace com.dalvabex.mobileads
                 loading = false;
                 if (fail)
                 {
-                    Notify("onInterstitialFailed", "(Lcom/dalvabex/mobileads/DalvaBexInterstitial;Lcom/dalvabex/mobileads/DalvaBexErrorCode;)V", this, DalvaBexErrorCode.NO_FILL);
+                    Notify("onInterstitialFailed", "(Lcom/dalvabex/mobileads/DalvaBexInterstitial;Lcom/dalvabex/mobileads/DalvaBexErrorCode;)V", this, DalvaBexErrorCode.LOAD_FAILED);
                     return;
                 }
                 ready = true;
@@ -55,16 +49,14 @@ namespace com.dalvabex.mobileads
             });
         }
 
-        /// <summary>Shows a loaded ad in the SDK's fullscreen activity; false when none is loaded.</summary>
+        /// <summary>Shows a loaded ad over the app (the host's back closes it); false when none is loaded.</summary>
         public bool show()
         {
             if (!ready)
                 return false;
             ready = false;
             StandIn.ShowingInterstitial = this;
-            var intent = new Intent((string)null);
-            intent.Component = new ComponentName(activity?.PackageName, FullscreenActivityName);
-            activity?.StartActivity(intent);
+            Android.Util.Log.Info("DalvaBex", "interstitial shown " + adUnitId);
             Notify("onInterstitialShown", InterstitialSig, this);
             return true;
         }

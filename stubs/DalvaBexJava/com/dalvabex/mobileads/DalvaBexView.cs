@@ -20,23 +20,15 @@ namespace com.dalvabex.mobileads
         object bannerAdListener;
         TextView shownAd;
 
-        public DalvaBexView(Context context)
+        public DalvaBexView(Context context, IAttributeSet attrs)
         {
             this.context = context;
-        }
-
-        public DalvaBexView(Context context, IAttributeSet attrs) : this(context)
-        {
         }
 
         public void setAdUnitId(string adUnitId)
         {
             this.adUnitId = adUnitId;
         }
-
-        public string getAdUnitId() => adUnitId;
-
-        public object getBannerAdListener() => bannerAdListener;
 
         public void setBannerAdListener(object bannerAdListener)
         {
@@ -53,7 +45,7 @@ namespace com.dalvabex.mobileads
                 if (fail)
                 {
                     if (bannerAdListener != null)
-                        JavaVM.Call(bannerAdListener, "onBannerFailed", "(Lcom/dalvabex/mobileads/DalvaBexView;Lcom/dalvabex/mobileads/DalvaBexErrorCode;)V", this, DalvaBexErrorCode.NO_FILL);
+                        JavaVM.Call(bannerAdListener, "onBannerFailed", "(Lcom/dalvabex/mobileads/DalvaBexView;Lcom/dalvabex/mobileads/DalvaBexErrorCode;)V", this, DalvaBexErrorCode.LOAD_FAILED);
                     return;
                 }
                 ShowBlankAd(unit);

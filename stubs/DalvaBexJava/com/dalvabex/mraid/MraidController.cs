@@ -1,7 +1,7 @@
 // Stand-in for the Java classes com.dalvabex.mobileads.DalvaBexWebViewController (a web view ad's controller)
-// and com.dalvabex.mraid.MraidController (fills an MRAID ad's HTML, with the MRAID
-// script, into the web view it creates; closes; tells its listener about custom close), PlacementType and
-// MraidWebViewClient.
+// and com.dalvabex.mraid.MraidController (fills an MRAID ad's HTML, with the MRAID script, into the web view it
+// creates; closes; tells its listener about custom close), and MraidWebViewClient. The binding names no
+// placement type, so every ad's web view fills its container.
 using Android.Content;
 using Android.Views;
 using Java.Interop;
@@ -10,21 +10,6 @@ using com.dalvabex.mobileads.resource;
 
 namespace com.dalvabex.mraid
 {
-    [JavaClass("com/dalvabex/mraid/PlacementType")]
-    public sealed partial class PlacementType : JavaEnum
-    {
-        public static readonly PlacementType INLINE = new PlacementType("INLINE", 0);
-        public static readonly PlacementType INTERSTITIAL = new PlacementType("INTERSTITIAL", 1);
-
-        PlacementType(string name, int ordinal) : base(name, ordinal)
-        {
-        }
-
-        public static PlacementType valueOf(string name) => ValueOf<PlacementType>(name);
-
-        public static PlacementType[] values() => Values<PlacementType>();
-    }
-
     [JavaClass("com/dalvabex/mraid/MraidWebViewClient")]
     public partial class MraidWebViewClient
     {
@@ -36,24 +21,18 @@ namespace com.dalvabex.mraid
     [JavaClass("com/dalvabex/mraid/MraidController")]
     public partial class MraidController : DalvaBexWebViewController
     {
-        readonly PlacementType placementType;
         readonly bool allowCustomClose;
         object useCustomCloseListener;
-        bool closed;
 
-        public MraidController(Context context, string dspCreativeId, PlacementType placementType, bool allowCustomClose)
-            : base(context, dspCreativeId)
+        public MraidController(Context context, string dspCreativeId, object placementType, bool allowCustomClose)
+            : base(context)
         {
-            this.placementType = placementType ?? PlacementType.INLINE;
             this.allowCustomClose = allowCustomClose;
         }
 
-        /// <summary>An interstitial fills the screen; an inline ad takes the size of its content.</summary>
         public override ViewGroup.LayoutParams getLayoutParams()
         {
-            return placementType == PlacementType.INTERSTITIAL
-                ? new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent)
-                : new ViewGroup.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
+            return new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
         }
 
         public override BaseWebView createWebView() => new BaseWebView(mContext);
@@ -62,8 +41,8 @@ namespace com.dalvabex.mraid
         public override void doFillContent(string htmlData)
         {
             mWebView = (BaseWebView)JavaVM.Call(this, "createWebView", "()Lcom/dalvabex/mobileads/BaseWebView;");
-            var page = "<html><head><script>" + MraidJavascript.JAVASCRIPT_SOURCE + "</script><script>window.mraidPlacementType='" + placementType.name().ToLowerInvariant() + "';</script></head><body>" + htmlData + "</body></html>";
-            mWebView?.loadDataWithBaseURL("https://ads.dalvabex.com/", page, "text/html", "UTF-8", null);
+            var page = "<html><head><script>" + MraidJavascript.JAVASCRIPT_SOURCE + "</script></head><body>" + htmlData + "</body></html>";
+            mWebView?.LoadPage(page);
         }
 
         public void setUseCustomCloseListener(object listener)
@@ -79,11 +58,8 @@ namespace com.dalvabex.mraid
 
         protected void handleClose()
         {
-            closed = true;
             mWebView = null;
         }
-
-        public bool IsClosed => closed;
     }
 }
 
@@ -93,13 +69,11 @@ namespace com.dalvabex.mobileads
     public abstract partial class DalvaBexWebViewController
     {
         protected readonly Context mContext;
-        protected readonly string mDspCreativeId;
         protected BaseWebView mWebView;
 
-        protected DalvaBexWebViewController(Context context, string dspCreativeId)
+        protected DalvaBexWebViewController(Context context)
         {
             mContext = context;
-            mDspCreativeId = dspCreativeId;
         }
 
         public abstract ViewGroup.LayoutParams getLayoutParams();

@@ -119,17 +119,14 @@ namespace com.dalvabex.common.logging
             string getMessage(object[] args);
         }
 
-        /// <summary>The shared body of the event enums: a level, and a message made of the event's words and its arguments.</summary>
+        /// <summary>The shared body of the event enums: every event logs at INFO, with a message made of the event's words and its arguments.</summary>
         public abstract partial class LogEvent : JavaEnum, MPLogEventType
         {
-            readonly LogLevel logLevel;
-
-            protected LogEvent(string name, int ordinal, LogLevel logLevel) : base(name, ordinal)
+            protected LogEvent(string name, int ordinal) : base(name, ordinal)
             {
-                this.logLevel = logLevel;
             }
 
-            public LogLevel getLogLevel() => logLevel;
+            public LogLevel getLogLevel() => LogLevel.INFO;
 
             public string getMessage(object[] args)
             {
@@ -145,15 +142,15 @@ namespace com.dalvabex.common.logging
         [JavaClass("com/dalvabex/common/logging/DalvaBexLog$SdkLogEvent")]
         public sealed partial class SdkLogEvent : LogEvent
         {
-            public static readonly SdkLogEvent INIT_STARTED = new SdkLogEvent("INIT_STARTED", 0, LogLevel.DEBUG);
-            public static readonly SdkLogEvent INIT_FINISHED = new SdkLogEvent("INIT_FINISHED", 1, LogLevel.INFO);
-            public static readonly SdkLogEvent INIT_FAILED = new SdkLogEvent("INIT_FAILED", 2, LogLevel.INFO);
-            public static readonly SdkLogEvent CUSTOM = new SdkLogEvent("CUSTOM", 3, LogLevel.INFO);
-            public static readonly SdkLogEvent CUSTOM_WITH_THROWABLE = new SdkLogEvent("CUSTOM_WITH_THROWABLE", 4, LogLevel.INFO);
-            public static readonly SdkLogEvent ERROR = new SdkLogEvent("ERROR", 5, LogLevel.DEBUG);
-            public static readonly SdkLogEvent ERROR_WITH_THROWABLE = new SdkLogEvent("ERROR_WITH_THROWABLE", 6, LogLevel.DEBUG);
+            public static readonly SdkLogEvent INIT_STARTED = new SdkLogEvent("INIT_STARTED", 0);
+            public static readonly SdkLogEvent INIT_FINISHED = new SdkLogEvent("INIT_FINISHED", 1);
+            public static readonly SdkLogEvent INIT_FAILED = new SdkLogEvent("INIT_FAILED", 2);
+            public static readonly SdkLogEvent CUSTOM = new SdkLogEvent("CUSTOM", 3);
+            public static readonly SdkLogEvent CUSTOM_WITH_THROWABLE = new SdkLogEvent("CUSTOM_WITH_THROWABLE", 4);
+            public static readonly SdkLogEvent ERROR = new SdkLogEvent("ERROR", 5);
+            public static readonly SdkLogEvent ERROR_WITH_THROWABLE = new SdkLogEvent("ERROR_WITH_THROWABLE", 6);
 
-            SdkLogEvent(string name, int ordinal, LogLevel logLevel) : base(name, ordinal, logLevel)
+            SdkLogEvent(string name, int ordinal) : base(name, ordinal)
             {
             }
 
@@ -165,26 +162,26 @@ namespace com.dalvabex.common.logging
         [JavaClass("com/dalvabex/common/logging/DalvaBexLog$AdLogEvent")]
         public sealed partial class AdLogEvent : LogEvent
         {
-            public static readonly AdLogEvent REQUESTED = new AdLogEvent("REQUESTED", 0, LogLevel.DEBUG);
-            public static readonly AdLogEvent RESPONSE_RECEIVED = new AdLogEvent("RESPONSE_RECEIVED", 1, LogLevel.DEBUG);
-            public static readonly AdLogEvent LOAD_ATTEMPTED = new AdLogEvent("LOAD_ATTEMPTED", 2, LogLevel.INFO);
-            public static readonly AdLogEvent LOAD_SUCCESS = new AdLogEvent("LOAD_SUCCESS", 3, LogLevel.INFO);
-            public static readonly AdLogEvent LOAD_FAILED = new AdLogEvent("LOAD_FAILED", 4, LogLevel.INFO);
-            public static readonly AdLogEvent SHOW_ATTEMPTED = new AdLogEvent("SHOW_ATTEMPTED", 5, LogLevel.INFO);
-            public static readonly AdLogEvent SHOW_SUCCESS = new AdLogEvent("SHOW_SUCCESS", 6, LogLevel.INFO);
-            public static readonly AdLogEvent SHOW_FAILED = new AdLogEvent("SHOW_FAILED", 7, LogLevel.INFO);
-            public static readonly AdLogEvent EXPIRED = new AdLogEvent("EXPIRED", 8, LogLevel.DEBUG);
-            public static readonly AdLogEvent CLICKED = new AdLogEvent("CLICKED", 9, LogLevel.DEBUG);
-            public static readonly AdLogEvent WILL_LEAVE_APPLICATION = new AdLogEvent("WILL_LEAVE_APPLICATION", 10, LogLevel.DEBUG);
-            public static readonly AdLogEvent WILL_APPEAR = new AdLogEvent("WILL_APPEAR", 11, LogLevel.DEBUG);
-            public static readonly AdLogEvent DID_APPEAR = new AdLogEvent("DID_APPEAR", 12, LogLevel.DEBUG);
-            public static readonly AdLogEvent WILL_DISAPPEAR = new AdLogEvent("WILL_DISAPPEAR", 13, LogLevel.DEBUG);
-            public static readonly AdLogEvent DID_DISAPPEAR = new AdLogEvent("DID_DISAPPEAR", 14, LogLevel.DEBUG);
-            public static readonly AdLogEvent SHOULD_REWARD = new AdLogEvent("SHOULD_REWARD", 15, LogLevel.DEBUG);
-            public static readonly AdLogEvent CUSTOM = new AdLogEvent("CUSTOM", 16, LogLevel.DEBUG);
-            public static readonly AdLogEvent CUSTOM_WITH_THROWABLE = new AdLogEvent("CUSTOM_WITH_THROWABLE", 17, LogLevel.DEBUG);
+            public static readonly AdLogEvent REQUESTED = new AdLogEvent("REQUESTED", 0);
+            public static readonly AdLogEvent RESPONSE_RECEIVED = new AdLogEvent("RESPONSE_RECEIVED", 1);
+            public static readonly AdLogEvent LOAD_ATTEMPTED = new AdLogEvent("LOAD_ATTEMPTED", 2);
+            public static readonly AdLogEvent LOAD_SUCCESS = new AdLogEvent("LOAD_SUCCESS", 3);
+            public static readonly AdLogEvent LOAD_FAILED = new AdLogEvent("LOAD_FAILED", 4);
+            public static readonly AdLogEvent SHOW_ATTEMPTED = new AdLogEvent("SHOW_ATTEMPTED", 5);
+            public static readonly AdLogEvent SHOW_SUCCESS = new AdLogEvent("SHOW_SUCCESS", 6);
+            public static readonly AdLogEvent SHOW_FAILED = new AdLogEvent("SHOW_FAILED", 7);
+            public static readonly AdLogEvent EXPIRED = new AdLogEvent("EXPIRED", 8);
+            public static readonly AdLogEvent CLICKED = new AdLogEvent("CLICKED", 9);
+            public static readonly AdLogEvent WILL_LEAVE_APPLICATION = new AdLogEvent("WILL_LEAVE_APPLICATION", 10);
+            public static readonly AdLogEvent WILL_APPEAR = new AdLogEvent("WILL_APPEAR", 11);
+            public static readonly AdLogEvent DID_APPEAR = new AdLogEvent("DID_APPEAR", 12);
+            public static readonly AdLogEvent WILL_DISAPPEAR = new AdLogEvent("WILL_DISAPPEAR", 13);
+            public static readonly AdLogEvent DID_DISAPPEAR = new AdLogEvent("DID_DISAPPEAR", 14);
+            public static readonly AdLogEvent SHOULD_REWARD = new AdLogEvent("SHOULD_REWARD", 15);
+            public static readonly AdLogEvent CUSTOM = new AdLogEvent("CUSTOM", 16);
+            public static readonly AdLogEvent CUSTOM_WITH_THROWABLE = new AdLogEvent("CUSTOM_WITH_THROWABLE", 17);
 
-            AdLogEvent(string name, int ordinal, LogLevel logLevel) : base(name, ordinal, logLevel)
+            AdLogEvent(string name, int ordinal) : base(name, ordinal)
             {
             }
 
@@ -196,24 +193,24 @@ namespace com.dalvabex.common.logging
         [JavaClass("com/dalvabex/common/logging/DalvaBexLog$AdapterLogEvent")]
         public sealed partial class AdapterLogEvent : LogEvent
         {
-            public static readonly AdapterLogEvent LOAD_ATTEMPTED = new AdapterLogEvent("LOAD_ATTEMPTED", 0, LogLevel.DEBUG);
-            public static readonly AdapterLogEvent LOAD_SUCCESS = new AdapterLogEvent("LOAD_SUCCESS", 1, LogLevel.DEBUG);
-            public static readonly AdapterLogEvent LOAD_FAILED = new AdapterLogEvent("LOAD_FAILED", 2, LogLevel.DEBUG);
-            public static readonly AdapterLogEvent SHOW_ATTEMPTED = new AdapterLogEvent("SHOW_ATTEMPTED", 3, LogLevel.DEBUG);
-            public static readonly AdapterLogEvent SHOW_SUCCESS = new AdapterLogEvent("SHOW_SUCCESS", 4, LogLevel.DEBUG);
-            public static readonly AdapterLogEvent SHOW_FAILED = new AdapterLogEvent("SHOW_FAILED", 5, LogLevel.DEBUG);
-            public static readonly AdapterLogEvent EXPIRED = new AdapterLogEvent("EXPIRED", 6, LogLevel.DEBUG);
-            public static readonly AdapterLogEvent CLICKED = new AdapterLogEvent("CLICKED", 7, LogLevel.DEBUG);
-            public static readonly AdapterLogEvent WILL_LEAVE_APPLICATION = new AdapterLogEvent("WILL_LEAVE_APPLICATION", 8, LogLevel.DEBUG);
-            public static readonly AdapterLogEvent WILL_APPEAR = new AdapterLogEvent("WILL_APPEAR", 9, LogLevel.DEBUG);
-            public static readonly AdapterLogEvent DID_APPEAR = new AdapterLogEvent("DID_APPEAR", 10, LogLevel.DEBUG);
-            public static readonly AdapterLogEvent WILL_DISAPPEAR = new AdapterLogEvent("WILL_DISAPPEAR", 11, LogLevel.DEBUG);
-            public static readonly AdapterLogEvent DID_DISAPPEAR = new AdapterLogEvent("DID_DISAPPEAR", 12, LogLevel.DEBUG);
-            public static readonly AdapterLogEvent SHOULD_REWARD = new AdapterLogEvent("SHOULD_REWARD", 13, LogLevel.DEBUG);
-            public static readonly AdapterLogEvent CUSTOM = new AdapterLogEvent("CUSTOM", 14, LogLevel.DEBUG);
-            public static readonly AdapterLogEvent CUSTOM_WITH_THROWABLE = new AdapterLogEvent("CUSTOM_WITH_THROWABLE", 15, LogLevel.DEBUG);
+            public static readonly AdapterLogEvent LOAD_ATTEMPTED = new AdapterLogEvent("LOAD_ATTEMPTED", 0);
+            public static readonly AdapterLogEvent LOAD_SUCCESS = new AdapterLogEvent("LOAD_SUCCESS", 1);
+            public static readonly AdapterLogEvent LOAD_FAILED = new AdapterLogEvent("LOAD_FAILED", 2);
+            public static readonly AdapterLogEvent SHOW_ATTEMPTED = new AdapterLogEvent("SHOW_ATTEMPTED", 3);
+            public static readonly AdapterLogEvent SHOW_SUCCESS = new AdapterLogEvent("SHOW_SUCCESS", 4);
+            public static readonly AdapterLogEvent SHOW_FAILED = new AdapterLogEvent("SHOW_FAILED", 5);
+            public static readonly AdapterLogEvent EXPIRED = new AdapterLogEvent("EXPIRED", 6);
+            public static readonly AdapterLogEvent CLICKED = new AdapterLogEvent("CLICKED", 7);
+            public static readonly AdapterLogEvent WILL_LEAVE_APPLICATION = new AdapterLogEvent("WILL_LEAVE_APPLICATION", 8);
+            public static readonly AdapterLogEvent WILL_APPEAR = new AdapterLogEvent("WILL_APPEAR", 9);
+            public static readonly AdapterLogEvent DID_APPEAR = new AdapterLogEvent("DID_APPEAR", 10);
+            public static readonly AdapterLogEvent WILL_DISAPPEAR = new AdapterLogEvent("WILL_DISAPPEAR", 11);
+            public static readonly AdapterLogEvent DID_DISAPPEAR = new AdapterLogEvent("DID_DISAPPEAR", 12);
+            public static readonly AdapterLogEvent SHOULD_REWARD = new AdapterLogEvent("SHOULD_REWARD", 13);
+            public static readonly AdapterLogEvent CUSTOM = new AdapterLogEvent("CUSTOM", 14);
+            public static readonly AdapterLogEvent CUSTOM_WITH_THROWABLE = new AdapterLogEvent("CUSTOM_WITH_THROWABLE", 15);
 
-            AdapterLogEvent(string name, int ordinal, LogLevel logLevel) : base(name, ordinal, logLevel)
+            AdapterLogEvent(string name, int ordinal) : base(name, ordinal)
             {
             }
 
@@ -225,21 +222,21 @@ namespace com.dalvabex.common.logging
         [JavaClass("com/dalvabex/common/logging/DalvaBexLog$ConsentLogEvent")]
         public sealed partial class ConsentLogEvent : LogEvent
         {
-            public static readonly ConsentLogEvent SYNC_ATTEMPTED = new ConsentLogEvent("SYNC_ATTEMPTED", 0, LogLevel.DEBUG);
-            public static readonly ConsentLogEvent SYNC_COMPLETED = new ConsentLogEvent("SYNC_COMPLETED", 1, LogLevel.DEBUG);
-            public static readonly ConsentLogEvent SYNC_FAILED = new ConsentLogEvent("SYNC_FAILED", 2, LogLevel.DEBUG);
-            public static readonly ConsentLogEvent UPDATED = new ConsentLogEvent("UPDATED", 3, LogLevel.DEBUG);
-            public static readonly ConsentLogEvent SHOULD_SHOW_DIALOG = new ConsentLogEvent("SHOULD_SHOW_DIALOG", 4, LogLevel.DEBUG);
-            public static readonly ConsentLogEvent LOAD_ATTEMPTED = new ConsentLogEvent("LOAD_ATTEMPTED", 5, LogLevel.DEBUG);
-            public static readonly ConsentLogEvent LOAD_SUCCESS = new ConsentLogEvent("LOAD_SUCCESS", 6, LogLevel.DEBUG);
-            public static readonly ConsentLogEvent LOAD_FAILED = new ConsentLogEvent("LOAD_FAILED", 7, LogLevel.DEBUG);
-            public static readonly ConsentLogEvent SHOW_ATTEMPTED = new ConsentLogEvent("SHOW_ATTEMPTED", 8, LogLevel.DEBUG);
-            public static readonly ConsentLogEvent SHOW_SUCCESS = new ConsentLogEvent("SHOW_SUCCESS", 9, LogLevel.DEBUG);
-            public static readonly ConsentLogEvent SHOW_FAILED = new ConsentLogEvent("SHOW_FAILED", 10, LogLevel.DEBUG);
-            public static readonly ConsentLogEvent CUSTOM = new ConsentLogEvent("CUSTOM", 11, LogLevel.DEBUG);
-            public static readonly ConsentLogEvent CUSTOM_WITH_THROWABLE = new ConsentLogEvent("CUSTOM_WITH_THROWABLE", 12, LogLevel.DEBUG);
+            public static readonly ConsentLogEvent SYNC_ATTEMPTED = new ConsentLogEvent("SYNC_ATTEMPTED", 0);
+            public static readonly ConsentLogEvent SYNC_COMPLETED = new ConsentLogEvent("SYNC_COMPLETED", 1);
+            public static readonly ConsentLogEvent SYNC_FAILED = new ConsentLogEvent("SYNC_FAILED", 2);
+            public static readonly ConsentLogEvent UPDATED = new ConsentLogEvent("UPDATED", 3);
+            public static readonly ConsentLogEvent SHOULD_SHOW_DIALOG = new ConsentLogEvent("SHOULD_SHOW_DIALOG", 4);
+            public static readonly ConsentLogEvent LOAD_ATTEMPTED = new ConsentLogEvent("LOAD_ATTEMPTED", 5);
+            public static readonly ConsentLogEvent LOAD_SUCCESS = new ConsentLogEvent("LOAD_SUCCESS", 6);
+            public static readonly ConsentLogEvent LOAD_FAILED = new ConsentLogEvent("LOAD_FAILED", 7);
+            public static readonly ConsentLogEvent SHOW_ATTEMPTED = new ConsentLogEvent("SHOW_ATTEMPTED", 8);
+            public static readonly ConsentLogEvent SHOW_SUCCESS = new ConsentLogEvent("SHOW_SUCCESS", 9);
+            public static readonly ConsentLogEvent SHOW_FAILED = new ConsentLogEvent("SHOW_FAILED", 10);
+            public static readonly ConsentLogEvent CUSTOM = new ConsentLogEvent("CUSTOM", 11);
+            public static readonly ConsentLogEvent CUSTOM_WITH_THROWABLE = new ConsentLogEvent("CUSTOM_WITH_THROWABLE", 12);
 
-            ConsentLogEvent(string name, int ordinal, LogLevel logLevel) : base(name, ordinal, logLevel)
+            ConsentLogEvent(string name, int ordinal) : base(name, ordinal)
             {
             }
 

@@ -1,5 +1,5 @@
 // Stand-in for the Java enum com.dalvabex.common.privacy.ConsentStatus: the user's consent, each with its
-// string value.
+// string value (the stand-in's own: the constant's name in lower case).
 using Java.Interop;
 
 namespace com.dalvabex.common.privacy
@@ -7,17 +7,17 @@ namespace com.dalvabex.common.privacy
     [JavaClass("com/dalvabex/common/privacy/ConsentStatus")]
     public sealed partial class ConsentStatus : JavaEnum
     {
-        public static readonly ConsentStatus EXPLICIT_YES = new ConsentStatus("EXPLICIT_YES", 0, "explicit_yes");
-        public static readonly ConsentStatus EXPLICIT_NO = new ConsentStatus("EXPLICIT_NO", 1, "explicit_no");
-        public static readonly ConsentStatus UNKNOWN = new ConsentStatus("UNKNOWN", 2, "unknown");
-        public static readonly ConsentStatus POTENTIAL_WHITELIST = new ConsentStatus("POTENTIAL_WHITELIST", 3, "potential_whitelist");
-        public static readonly ConsentStatus DNT = new ConsentStatus("DNT", 4, "dnt");
+        public static readonly ConsentStatus EXPLICIT_YES = new ConsentStatus("EXPLICIT_YES", 0);
+        public static readonly ConsentStatus EXPLICIT_NO = new ConsentStatus("EXPLICIT_NO", 1);
+        public static readonly ConsentStatus UNKNOWN = new ConsentStatus("UNKNOWN", 2);
+        public static readonly ConsentStatus POTENTIAL_WHITELIST = new ConsentStatus("POTENTIAL_WHITELIST", 3);
+        public static readonly ConsentStatus DNT = new ConsentStatus("DNT", 4);
 
         readonly string value;
 
-        ConsentStatus(string name, int ordinal, string value) : base(name, ordinal)
+        ConsentStatus(string name, int ordinal) : base(name, ordinal)
         {
-            this.value = value;
+            value = name.ToLowerInvariant();
         }
 
         public string getValue() => value;

@@ -1,7 +1,8 @@
 // Stand-in for the Java class com.dalvabex.common.privacy.PersonalInfoManager: whether GDPR applies (a
 // stand-in setting), the consent status and its listeners, and the consent dialog (loaded, then shown by
 // starting com.dalvabex.common.privacy.ConsentDialogActivity). The consent status is kept in the app's shared
-// preferences ("com.dalvabex.privacy"), so it survives a restart.
+// preferences (the file and key are the stand-in's own, named after this class and its getter), so it survives
+// a restart.
 using System.Collections.Generic;
 using Android.Content;
 using DalvaBexJava;
@@ -13,12 +14,11 @@ namespace com.dalvabex.common.privacy
     [JavaClass("com/dalvabex/common/privacy/PersonalInfoManager")]
     public partial class PersonalInfoManager
     {
-        public const string ConsentDialogActivityName = "com.dalvabex.common.privacy.ConsentDialogActivity";
-        const string PreferencesName = "com.dalvabex.privacy";
-        const string StatusKey = "consent_status";
+        const string ConsentDialogActivityName = "com.dalvabex.common.privacy.ConsentDialogActivity";
+        const string PreferencesName = "PersonalInfoManager";
+        const string StatusKey = "personalInfoConsentStatus";
 
         readonly Context context;
-        readonly string adUnitId;
         readonly List<object> statusListeners = new List<object>();
         ConsentStatus status = ConsentStatus.UNKNOWN;
         bool dialogReady;
@@ -27,15 +27,12 @@ namespace com.dalvabex.common.privacy
         public PersonalInfoManager(Context context, string adUnitId, object sdkInitializationListener)
         {
             this.context = context;
-            this.adUnitId = adUnitId;
             var saved = context?.GetSharedPreferences(PreferencesName, FileCreationMode.Private).GetString(StatusKey, null);
             if (saved != null)
                 status = ConsentStatus.fromString(saved);
             if (sdkInitializationListener != null)
                 StandIn.Post(() => JavaVM.Call(sdkInitializationListener, "onInitializationFinished", "()V"));
         }
-
-        public string AdUnitId => adUnitId;
 
         public bool? gdprApplies() => forcedGdprApplies ? true : StandIn.GdprApplies;
 
@@ -65,7 +62,7 @@ namespace com.dalvabex.common.privacy
             if (gdprApplies() != true)
             {
                 if (consentDialogListener != null)
-                    JavaVM.Call(consentDialogListener, "onConsentDialogLoadFailed", "(Lcom/dalvabex/mobileads/DalvaBexErrorCode;)V", DalvaBexErrorCode.GDPR_DOES_NOT_APPLY);
+                    JavaVM.Call(consentDialogListener, "onConsentDialogLoadFailed", "(Lcom/dalvabex/mobileads/DalvaBexErrorCode;)V", DalvaBexErrorCode.LOAD_FAILED);
                 return;
             }
             StandIn.Post(() =>

@@ -28,7 +28,6 @@ namespace com.dalvabex.common.privacy
         public string getCurrentVendorListIabHash() => b.currentVendorListIabHash;
         public string getCallAgainAfterSecs() => b.callAgainAfterSecs;
         public string getConsentChangeReason() => b.consentChangeReason;
-        public string getExtras() => b.extras;
 
         [JavaClass("com/dalvabex/common/privacy/SyncResponse$Builder")]
         public partial class Builder

@@ -1,5 +1,9 @@
 // Stand-in for the Java class com.dalvabex.common.privacy.SyncUrlGenerator: the consent sync URL made from
-// what it was given (the current consent status at construction, then each with...).
+// what it was given (the current consent status at construction, then each with...). The path and the query
+// keys are the stand-in's own: each key is the binding's name for the value (consent_ifa is its
+// CONSENT_IFA_KEY); values are URL-encoded, unset ones left out.
+using System;
+using System.Collections.Generic;
 using Android.Content;
 using Java.Interop;
 
@@ -35,21 +39,27 @@ namespace com.dalvabex.common.privacy
 
         public override string generateUrlString(string serverHostname)
         {
-            initUrlString(serverHostname, "/m/gdpr_sync");
-            addParam("id", adUnitId);
-            addParam("current_consent_status", currentConsentStatus);
-            addParam("last_changed_ms", lastChangedMs);
-            addParam("consent_change_reason", consentChangeReason);
-            addParam("consented_vendor_list_version", consentedVendorListVersion);
-            addParam("consented_privacy_policy_version", consentedPrivacyPolicyVersion);
-            addParam("cached_vendor_list_iab_hash", cachedVendorListIabHash);
-            addParam("extras", extras);
-            addParam("consent_ifa", consentedIfa);
-            addParam("last_consent_status", lastConsentStatus?.getValue());
-            addParam("gdpr_applies", gdprApplies);
-            addParam("force_gdpr_applies", forceGdprApplies);
-            addParam("forced_gdpr_applies_changed", forceGdprAppliesChanged);
-            return getFinalUrlString();
+            var query = new List<string>();
+            void Add(string key, object value)
+            {
+                var text = value is bool b ? (b ? "true" : "false") : value as string;
+                if (!string.IsNullOrEmpty(text))
+                    query.Add(key + "=" + Uri.EscapeDataString(text));
+            }
+            Add("adUnitId", adUnitId);
+            Add("currentConsentStatus", currentConsentStatus);
+            Add("lastConsentStatus", lastConsentStatus?.getValue());
+            Add("consentChangeReason", consentChangeReason);
+            Add("lastChangedMs", lastChangedMs);
+            Add("consentedVendorListVersion", consentedVendorListVersion);
+            Add("consentedPrivacyPolicyVersion", consentedPrivacyPolicyVersion);
+            Add("cachedVendorListIabHash", cachedVendorListIabHash);
+            Add("extras", extras);
+            Add("consent_ifa", consentedIfa);
+            Add("gdprApplies", gdprApplies);
+            Add("forceGdprApplies", forceGdprApplies);
+            Add("forceGdprAppliesChanged", forceGdprAppliesChanged);
+            return "https://" + serverHostname + "/sync" + (query.Count == 0 ? "" : "?" + string.Join("&", query));
         }
     }
 }
