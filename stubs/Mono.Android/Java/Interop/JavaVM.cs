@@ -950,8 +950,6 @@ namespace Java.Interop
                 return javaValue as string ?? javaValue.ToString();
             if (type.IsPrimitive)
                 return Convert.ChangeType(javaValue, type);
-            if (type.IsGenericType && (type.GetGenericTypeDefinition() == typeof(IDictionary<,>) || type.GetGenericTypeDefinition() == typeof(IList<>) || type.GetGenericTypeDefinition() == typeof(ICollection<>)))
-                return Android.Runtime.JavaCollections.ToManaged(javaValue, type);
             if (type.IsArray && javaValue is Array)
             {
                 var h = NewRef(javaValue);
@@ -972,9 +970,6 @@ namespace Java.Interop
             {
                 case null: return null;
                 case IJavaObject j: return Resolve(j.Handle);
-                case string _: return managed;
-                case Array _: return managed;
-                case System.Collections.IEnumerable _: return Android.Runtime.JavaCollections.ToJava(managed);
                 default: return managed;
             }
         }
