@@ -13,24 +13,22 @@ namespace com.dalvabex.mobileads
     {
     }
 
+    /// <summary>The binding binds no member of BaseAd: what the adapter asks of it is the stand-in's own.</summary>
     [JavaClass("com/dalvabex/mobileads/BaseAd")]
     public abstract partial class BaseAd
     {
-        public abstract string getAdNetworkId();
+        /// <summary>The ad network that gives the ad: the stand-in itself.</summary>
+        internal string NetworkId => "dalvabex";
 
         /// <summary>Loads the ad; false when there is none to give.</summary>
-        protected internal abstract bool load(Context context, AdData adData);
-
-        public virtual bool isAutomaticImpressionAndClickTrackingEnabled() => true;
+        internal abstract bool Load();
     }
 
     /// <summary>Stand-in only: a BaseAd whose load gives a blank ad.</summary>
     [JavaClass("com/dalvabex/mobileads/BlankAd")]
     public partial class BlankAd : BaseAd
     {
-        public override string getAdNetworkId() => "dalvabex";
-
-        protected internal override bool load(Context context, AdData adData) => true;
+        internal override bool Load() => true;
     }
 
     [JavaClass("com/dalvabex/mobileads/AdAdapter")]
@@ -56,11 +54,11 @@ namespace com.dalvabex.mobileads
 
         public bool isReady() => mIsReady;
 
-        public string getAdNetworkId() => mBaseAd?.getAdNetworkId();
+        public string getAdNetworkId() => mBaseAd?.NetworkId;
 
         public string getBaseAdClassName() => mBaseAd == null ? null : JavaVM.ClassNameOf(mBaseAd).Replace('/', '.');
 
-        public bool isAutomaticImpressionAndClickTrackingEnabled() => mBaseAd?.isAutomaticImpressionAndClickTrackingEnabled() ?? true;
+        public bool isAutomaticImpressionAndClickTrackingEnabled() => true;
 
         public void setLoadListener(object loadListener)
         {
@@ -80,7 +78,7 @@ namespace com.dalvabex.mobileads
             {
                 if (mInvalidated)
                     return;
-                if (mBaseAd != null && mBaseAd.load(mContext, mAdData))
+                if (mBaseAd != null && mBaseAd.Load())
                     JavaVM.Call(this, "onAdLoaded", "()V");
                 else
                     JavaVM.Call(this, "onAdLoadFailed", ErrorSig, DalvaBexErrorCode.LOAD_FAILED);
@@ -137,8 +135,6 @@ namespace com.dalvabex.mobileads
     [JavaClass("com/dalvabex/mobileads/FailingAd")]
     public partial class FailingAd : BaseAd
     {
-        public override string getAdNetworkId() => "dalvabex";
-
-        protected internal override bool load(Context context, AdData adData) => false;
+        internal override bool Load() => false;
     }
 }

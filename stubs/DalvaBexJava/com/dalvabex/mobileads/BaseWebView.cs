@@ -10,7 +10,7 @@ namespace com.dalvabex.mobileads
     {
         string data;
 
-        public BaseWebView(Context context)
+        internal BaseWebView(Context context)
         {
         }
 
@@ -27,7 +27,7 @@ namespace com.dalvabex.mobileads
     {
         readonly string dspCreativeId;
 
-        public HtmlController(Context context, string dspCreativeId)
+        internal HtmlController(Context context, string dspCreativeId)
         {
             this.dspCreativeId = dspCreativeId;
         }
