@@ -28,7 +28,7 @@ namespace BluetoothBatteryCheck.Tests
         public void ConsentSyncResponseAndUrls()
         {
             var result = Jobs.ConsentSync();
-            Assert.Contains("vendor list 12, call again after 300s", result);
+            Assert.Contains("response gdpr region True, vendor list 12, call again after 300s", result);
             Assert.Contains("sync?adUnitId=unit-1&currentConsentStatus=unknown&lastConsentStatus=explicit_no&gdprApplies=true", result);
         }
 

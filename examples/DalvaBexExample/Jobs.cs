@@ -43,7 +43,7 @@ namespace DalvaBexExample
         public static string ConsentSync()
         {
             var response = new SyncResponse.Builder()
-                .SetIsGdprRegion("1")
+                .SetIsGdprRegion("true")
                 .SetCurrentVendorListVersion("12")
                 .SetCallAgainAfterSecs("300")
                 .Build();

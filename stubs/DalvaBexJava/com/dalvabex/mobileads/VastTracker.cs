@@ -29,11 +29,9 @@ namespace com.dalvabex.mobileads
 
         public bool isTracked() => tracked;
 
-        /// <summary>Marks it fired; a repeatable tracker never stays tracked.</summary>
         public void setTracked()
         {
-            if (!repeatable)
-                tracked = true;
+            tracked = true;
         }
 
         [JavaClass("com/dalvabex/mobileads/VastTracker$MessageType")]

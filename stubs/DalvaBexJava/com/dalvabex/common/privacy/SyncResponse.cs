@@ -1,5 +1,6 @@
 // Stand-in for the Java class com.dalvabex.common.privacy.SyncResponse and its Builder: the answer of a consent
-// sync; the builder holds the strings it is given and builds a response that hands them back ("1" is true).
+// sync; the builder holds the strings it is given and builds a response that hands them back (a flag is true
+// when its string is "true", as Java's Boolean.parseBoolean reads it).
 using Java.Interop;
 
 namespace com.dalvabex.common.privacy
@@ -14,12 +15,14 @@ namespace com.dalvabex.common.privacy
             b = builder.Copy();
         }
 
-        public bool isGdprRegion() => b.isGdprRegion == "1";
-        public bool isForceExplicitNo() => b.forceExplicitNo == "1";
-        public bool isInvalidateConsent() => b.invalidateConsent == "1";
-        public bool isReacquireConsent() => b.reacquireConsent == "1";
-        public bool isWhitelisted() => b.isWhitelisted == "1";
-        public bool isForceGdprApplies() => b.forceGdprApplies == "1";
+        static bool IsTrue(string value) => string.Equals(value, "true", System.StringComparison.OrdinalIgnoreCase);
+
+        public bool isGdprRegion() => IsTrue(b.isGdprRegion);
+        public bool isForceExplicitNo() => IsTrue(b.forceExplicitNo);
+        public bool isInvalidateConsent() => IsTrue(b.invalidateConsent);
+        public bool isReacquireConsent() => IsTrue(b.reacquireConsent);
+        public bool isWhitelisted() => IsTrue(b.isWhitelisted);
+        public bool isForceGdprApplies() => IsTrue(b.forceGdprApplies);
         public string getCurrentVendorListVersion() => b.currentVendorListVersion;
         public string getCurrentVendorListLink() => b.currentVendorListLink;
         public string getCurrentPrivacyPolicyVersion() => b.currentPrivacyPolicyVersion;
