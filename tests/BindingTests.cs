@@ -62,7 +62,7 @@ namespace BluetoothBatteryCheck.Tests
         {
             var result = Jobs.AdaptersAndFactories();
             Assert.Contains("BlankAd loaded, ready True, override reached True", result);
-            Assert.Contains("FailingAd failed LOAD_FAILED, ready False", result);
+            Assert.Contains("FailingAd not loaded: LOAD_ERROR, ready False", result);
             Assert.Contains("ClassNotFoundException", result);
             Assert.Contains("visible [shown] invisible [hidden]", result);
         }

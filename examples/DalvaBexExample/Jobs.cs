@@ -147,7 +147,7 @@ namespace DalvaBexExample
             string outcome = "nothing";
             adapter.Load(null);
             adapter.AdLoaded += (s, e) => outcome = "loaded";
-            adapter.AdLoadFailed += (s, e) => outcome = "failed " + e.ErrorCode.Name();
+            adapter.AdLoadFailed += (s, e) => outcome = "not loaded: " + e.ErrorCode.Name();
             Android.OS.Looper.Pump(20);
             return $"{adapter.BaseAdClassName} {outcome}, ready {adapter.IsReady}, override reached {adapter.LoadedOverrideRan}";
         }

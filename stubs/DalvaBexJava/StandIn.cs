@@ -36,10 +36,10 @@ namespace DalvaBexJava
 
         static readonly List<string> loads = new List<string>();
 
-        /// <summary>How many of the next banner loads fail (with LOAD_FAILED); each failed load counts one down.</summary>
+        /// <summary>How many of the next banner loads fail (with LOAD_ERROR); each failed load counts one down.</summary>
         public static int FailingBannerLoads { get; set; }
 
-        /// <summary>How many of the next interstitial loads fail (with LOAD_FAILED); each failed load counts one down.</summary>
+        /// <summary>How many of the next interstitial loads fail (with LOAD_ERROR); each failed load counts one down.</summary>
         public static int FailingInterstitialLoads { get; set; }
 
         /// <summary>Every ad load asked for, as "banner UNIT_ID" or "interstitial UNIT_ID", in order.</summary>

@@ -81,7 +81,7 @@ namespace com.dalvabex.mobileads
                 if (mBaseAd != null && mBaseAd.Load())
                     JavaVM.Call(this, "onAdLoaded", "()V");
                 else
-                    JavaVM.Call(this, "onAdLoadFailed", ErrorSig, DalvaBexErrorCode.LOAD_FAILED);
+                    JavaVM.Call(this, "onAdLoadFailed", ErrorSig, DalvaBexErrorCode.LOAD_ERROR);
             });
         }
 

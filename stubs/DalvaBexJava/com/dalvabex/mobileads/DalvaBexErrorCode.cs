@@ -7,7 +7,7 @@ namespace com.dalvabex.mobileads
     [JavaClass("com/dalvabex/mobileads/DalvaBexErrorCode")]
     public sealed partial class DalvaBexErrorCode : JavaEnum
     {
-        public static readonly DalvaBexErrorCode LOAD_FAILED = new DalvaBexErrorCode("LOAD_FAILED", 0);
+        public static readonly DalvaBexErrorCode LOAD_ERROR = new DalvaBexErrorCode("LOAD_ERROR", 0);
 
         DalvaBexErrorCode(string name, int ordinal) : base(name, ordinal)
         {

@@ -41,7 +41,7 @@ namespace com.dalvabex.mobileads
                 loading = false;
                 if (fail)
                 {
-                    Notify("onInterstitialFailed", "(Lcom/dalvabex/mobileads/DalvaBexInterstitial;Lcom/dalvabex/mobileads/DalvaBexErrorCode;)V", this, DalvaBexErrorCode.LOAD_FAILED);
+                    Notify("onInterstitialFailed", "(Lcom/dalvabex/mobileads/DalvaBexInterstitial;Lcom/dalvabex/mobileads/DalvaBexErrorCode;)V", this, DalvaBexErrorCode.LOAD_ERROR);
                     return;
                 }
                 ready = true;

@@ -45,7 +45,7 @@ namespace com.dalvabex.mobileads
                 if (fail)
                 {
                     if (bannerAdListener != null)
-                        JavaVM.Call(bannerAdListener, "onBannerFailed", "(Lcom/dalvabex/mobileads/DalvaBexView;Lcom/dalvabex/mobileads/DalvaBexErrorCode;)V", this, DalvaBexErrorCode.LOAD_FAILED);
+                        JavaVM.Call(bannerAdListener, "onBannerFailed", "(Lcom/dalvabex/mobileads/DalvaBexView;Lcom/dalvabex/mobileads/DalvaBexErrorCode;)V", this, DalvaBexErrorCode.LOAD_ERROR);
                     return;
                 }
                 ShowBlankAd(unit);

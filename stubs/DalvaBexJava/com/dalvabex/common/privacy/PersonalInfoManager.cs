@@ -62,7 +62,7 @@ namespace com.dalvabex.common.privacy
             if (gdprApplies() != true)
             {
                 if (consentDialogListener != null)
-                    JavaVM.Call(consentDialogListener, "onConsentDialogLoadFailed", "(Lcom/dalvabex/mobileads/DalvaBexErrorCode;)V", DalvaBexErrorCode.LOAD_FAILED);
+                    JavaVM.Call(consentDialogListener, "onConsentDialogLoadFailed", "(Lcom/dalvabex/mobileads/DalvaBexErrorCode;)V", DalvaBexErrorCode.LOAD_ERROR);
                 return;
             }
             StandIn.Post(() =>
