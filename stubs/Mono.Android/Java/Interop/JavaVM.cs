@@ -501,12 +501,6 @@ namespace Java.Interop
             return CallJava(target, null, name, signature, args ?? Array.Empty<object>());
         }
 
-        /// <summary>A static Java call made on the Java side.</summary>
-        public static object CallStatic(string className, string name, string signature, params object[] args)
-        {
-            return CallJava(null, FindClass(className), name, signature, args ?? Array.Empty<object>());
-        }
-
         /// <summary>Creates a Java object of a class through its constructor of that signature.</summary>
         public static object NewObject(string className, string signature, params object[] args)
         {
