@@ -70,8 +70,13 @@ namespace BluetoothBatteryCheck.Tests
             {
                 int before = StandIn.LifecycleCalls.Count;
                 app.Host.Restart();
+                // Back closes the consent dialog, then the activity, which takes its interstitial with it.
+                app.Run("back");
+                Assert.Contains("activity finished", app.Run("back"));
                 var calls = StandIn.LifecycleCalls.Skip(before - 1).Where(call => call.StartsWith("on")).ToList();
-                Assert.Equal(new[] { "onResume MainActivity", "onPause MainActivity", "onStop MainActivity", "onResume MainActivity" }, calls);
+                Assert.Equal(new[] { "onResume MainActivity", "onPause MainActivity", "onStop MainActivity", "onResume MainActivity",
+                    "onPause MainActivity", "onStop MainActivity", "onDestroy MainActivity" }, calls);
+                Assert.Equal("destroy interstitial " + IWDalvaBexUnitIds.DALVABEX_INTERSTITIAL_AD_UNIT_ID, StandIn.LifecycleCalls.Last());
             }
         }
     }

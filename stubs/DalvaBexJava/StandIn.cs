@@ -14,7 +14,7 @@ namespace DalvaBexJava
         /// <summary>What PersonalInfoManager.gdprApplies() answers (null: not known yet). Default: GDPR applies.</summary>
         public static bool? GdprApplies { get; set; } = true;
 
-        /// <summary>Every DalvaBex.onResume/onPause/onStop call, as "onResume MainActivity".</summary>
+        /// <summary>Every DalvaBex.onResume/onPause/onStop/onDestroy call, as "onResume MainActivity", and each destroyed interstitial.</summary>
         public static IReadOnlyList<string> LifecycleCalls
         {
             get

@@ -136,6 +136,12 @@ namespace BluetoothBatteryCheck.AD
         /// </summary>
         public void OnDestroy(Activity activity)
         {
+            DalvaBex.Common.DalvaBex.OnDestroy(activity);
+
+            // The interstitial holds the activity, so it goes with it; the next activity's
+            // LoadInterstitialAD makes a new one.
+            DalvabexInterstitial?.Destroy();
+            DalvabexInterstitial = null;
         }
         
         public void OnResume(Activity activity)

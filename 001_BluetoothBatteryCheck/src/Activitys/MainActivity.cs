@@ -101,6 +101,13 @@ namespace BluetoothBatteryCheck.Activitys
             base.OnStop();
         }
 
+        protected override void OnDestroy()
+        {
+            IWDalvaBexHelper.Instance.OnDestroy(this);
+
+            base.OnDestroy();
+        }
+
         /// <summary>
         /// One row per bonded device, with its nickname from the stored options.
         /// </summary>

@@ -102,5 +102,19 @@ namespace DalvaBex.Common {
 				global::System.GC.KeepAlive (activity);
 			}
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dalvabex.common']/class[@name='DalvaBex']/method[@name='onDestroy' and count(parameter)=1 and parameter[1][@type='android.app.Activity']]"
+		[Register ("onDestroy", "(Landroid/app/Activity;)V", "")]
+		public static unsafe void OnDestroy (global::Android.App.Activity activity)
+		{
+			const string __id = "onDestroy.(Landroid/app/Activity;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
+				_members.StaticMethods.InvokeVoidMethod (__id, __args);
+			} finally {
+				global::System.GC.KeepAlive (activity);
+			}
+		}
 	}
 }

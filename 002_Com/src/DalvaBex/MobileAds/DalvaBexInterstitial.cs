@@ -117,6 +117,17 @@ namespace DalvaBex.MobileAds {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dalvabex.mobileads']/class[@name='DalvaBexInterstitial']/method[@name='destroy' and count(parameter)=0]"
+		[Register ("destroy", "()V", "GetDestroyHandler")]
+		public virtual unsafe void Destroy ()
+		{
+			const string __id = "destroy.()V";
+			try {
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dalvabex.mobileads']/class[@name='DalvaBexInterstitial']/method[@name='show' and count(parameter)=0]"
 		[Register ("show", "()Z", "GetShowHandler")]
 		public virtual unsafe bool Show ()

@@ -58,5 +58,7 @@ namespace com.dalvabex.common
         public static void onPause(Activity activity) => StandIn.RecordLifecycle("onPause " + activity?.GetType().Name);
 
         public static void onStop(Activity activity) => StandIn.RecordLifecycle("onStop " + activity?.GetType().Name);
+
+        public static void onDestroy(Activity activity) => StandIn.RecordLifecycle("onDestroy " + activity?.GetType().Name);
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the Java class com.dalvabex.mobileads.DalvaBexInterstitial: loading gives a blank ad and calls
 // the listener (loaded, or failed when StandIn.FailingInterstitialLoads says so); show() logs the shown ad and
-// calls shown; StandIn.Dismiss() (the user closing it) calls dismissed.
+// calls shown; StandIn.Dismiss() (the user closing it) calls dismissed; destroy() drops the listener and the ad.
 using Android.App;
 using DalvaBexJava;
 using Java.Interop;
@@ -59,6 +59,14 @@ namespace com.dalvabex.mobileads
             Android.Util.Log.Info("DalvaBex", "interstitial shown " + adUnitId);
             Notify("onInterstitialShown", InterstitialSig, this);
             return true;
+        }
+
+        /// <summary>Drops the listener and any loaded ad; the SDK's lifecycle record notes it.</summary>
+        public void destroy()
+        {
+            interstitialAdListener = null;
+            ready = false;
+            StandIn.RecordLifecycle("destroy interstitial " + adUnitId);
         }
 
         internal void Dismissed()
