@@ -20,7 +20,9 @@ namespace BluetoothBatteryCheck.Tests
             Device("Silent", "BB:00:00:00:00:04", "hfp-silent"),
             Device("Broken", "BB:00:00:00:00:05", "hfp-socketfail"),
             Device("NoFeature", "BB:00:00:00:00:06", "none"),
-            Device("Dropping", "BB:00:00:00:00:07", "hfp-silent", "headset"));
+            Device("Dropping", "BB:00:00:00:00:07", "hfp-silent", "headset"),
+            Device("Docked", "BB:00:00:00:00:08", "hfp-docked:7"),
+            Device("Garbled", "BB:00:00:00:00:09", "hfp-garbled"));
 
         public BatteryReadings()
         {
@@ -55,6 +57,9 @@ namespace BluetoothBatteryCheck.Tests
 
                 for (int position = 2; position < 7; position++)
                     Assert.Equal("battery_unknown", app.Battery(position));
+
+                // A docked headset's dock state, reported before its level, is no level.
+                Assert.Equal("80%", app.Battery(7));
                 return 0;
             });
         }
@@ -65,11 +70,12 @@ namespace BluetoothBatteryCheck.Tests
             Assert.Single(app.Events("app_open"));
             Assert.NotEmpty(app.Events("refresh_all_battery"));
 
-            // A headset without the battery feature is not a failure; one whose hands-free link drops while
-            // it is read is.
+            // A headset without the battery feature is not a failure; one whose hands-free link drops, or whose
+            // AT field can't be read, while it is read is.
             var failures = app.Events("battery_info_fail");
-            Assert.Equal(3, failures.Count);
+            Assert.Equal(4, failures.Count);
             Assert.Contains(failures, line => line.Contains("fail_combine=Dropping_READ_FAIL"));
+            Assert.Contains(failures, line => line.Contains("fail_combine=Garbled_READ_FAIL"));
             Assert.Contains(failures, line => line.Contains("fail_device=Silent") && line.Contains("fail_error=NO_DATEF_RECEIVED") && line.Contains("fail_combine=Silent_NO_DATEF_RECEIVED"));
             Assert.Contains(failures, line => line.Contains("fail_combine=Broken_SOCKET_ERROR"));
         }

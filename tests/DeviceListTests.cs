@@ -59,17 +59,11 @@ namespace BluetoothBatteryCheck.Tests
                     // Only string, bool, enum and int are written; a key is required.
                     Assert.False(PreferencesHelper.SetPreferences("d", 1.5));
                     Assert.False(PreferencesHelper.SetPreferences("", "x"));
+                    // A second option change right after the first keeps both.
                     PreferencesHelper.SetDeviceOptionData("AA:00:00:00:00:01", PreferencesHelper.OPTION_NICKNAME_KEY, "Mine");
-                    return 0;
-                });
-                // The options are written in the background.
-                app.WaitFor(() => PreferencesHelper.GetDeviceOptionData("AA:00:00:00:00:01") != null, 3000, "the nickname");
-                app.OnUi(() =>
-                {
                     PreferencesHelper.SetDeviceOptionData("AA:00:00:00:00:01", PreferencesHelper.OPTION_AUTORUN_KEY, "com.example.music");
                     return 0;
                 });
-                app.WaitFor(() => PreferencesHelper.GetDeviceOptionData("AA:00:00:00:00:01").AutorunPackage != "", 3000, "the autorun package");
                 app.Host.Restart();
 
                 app.OnUi(() =>
@@ -102,7 +96,9 @@ namespace BluetoothBatteryCheck.Tests
                     Assert.Equal("a{bc|color " + red + "}d {e|color " + red + "}", CommonUtils.SetColorInString("a@[bc@]d @[e@]", red).Describe());
                     var icon = CommonUtils.SetImageInString("x[icon]", Resource.Drawable.battery_low).Describe();
                     Assert.StartsWith("x{[icon]|image ", icon);
-                    Assert.Contains("battery_low", icon);
+                    // The image is drawn at its natural size.
+                    var size = CommonUtils.GetDrawable(Resource.Drawable.battery_low);
+                    Assert.Contains("battery_low [0,0][" + size.IntrinsicWidth + "," + size.IntrinsicHeight + "]", icon);
 
                     Assert.Equal(SupportCategory.ETC, CommonUtils.AnotherVenderCategory(null));
                     Assert.Equal(SupportCategory.HEALTH, CommonUtils.AnotherVenderCategory("MI Band 4"));

@@ -1,7 +1,11 @@
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Android.Graphics.Drawables;
 using Android.Views;
 using AndroidX.RecyclerView.Widget;
+using BluetoothBatteryCheck.Activitys;
+using BluetoothBatteryCheck.BluetoothDeviceData;
 using Xunit;
 using static BluetoothBatteryCheck.Tests.AppSession;
 
@@ -41,8 +45,10 @@ namespace BluetoothBatteryCheck.Tests
                 app.Run("wait 600");
                 Assert.Equal(1, DrawnButtons(app));
                 Assert.Equal(-216, Offset(app, 1));
-                app.Run("tap 300 1000");
+                // A tap where row 0's pairing button was only closes the speaker's row, which has none.
+                app.Run("tap 768 120");
                 app.Run("wait 800");
+                Assert.False(app.OnUi(() => app.View(1, Resource.Id.device_icon).Background is AnimationDrawable));
 
                 app.Run("swipe 900 120 800 120");
                 app.Run("wait 600");
@@ -112,6 +118,18 @@ namespace BluetoothBatteryCheck.Tests
             using (var app = StartTwo())
             {
                 app.Run("wait 300");
+                // A long press on a battery view is one long click of its row, and no refresh.
+                var longClicks = new List<int>();
+                app.OnUi(() =>
+                {
+                    var controller = (DeviceDataSwipeController)typeof(MainActivity).GetField("swipeController", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app.Activity);
+                    controller.ItemLongClick += (sender, position) => longClicks.Add(position);
+                    return 0;
+                });
+                app.Run("longpress 800 300");
+                Assert.Equal(new[] { 1 }, longClicks);
+                Assert.Empty(app.Events("refresh_battery"));
+
                 app.Run("tap 800 300");
                 Assert.Single(app.Events("refresh_battery"));
 

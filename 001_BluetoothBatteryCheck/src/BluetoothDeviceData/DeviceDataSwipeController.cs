@@ -90,7 +90,9 @@ namespace BluetoothBatteryCheck.BluetoothDeviceData
             };
 
             ItemViewGestureDetector = new GestureDetector(Android.App.Application.Context, new SimpleGestureListener(this));
-            BatteryLevelGestureDetector = new GestureDetector(Android.App.Application.Context, new SimpleGestureListener(this));
+            // The battery detector gets the battery view's own coordinates and has no row to report a
+            // long press for; the row detector reports it.
+            BatteryLevelGestureDetector = new GestureDetector(Android.App.Application.Context, new SimpleGestureListener(null));
         }
 
         public bool GestureLock
@@ -293,6 +295,8 @@ namespace BluetoothBatteryCheck.BluetoothDeviceData
             // of padding. For example, size 48 and margin 16 give 48 + 16 + 8 = 72 px. A paired
             // device adds another button plus buttonDistance.
             int openDistance = (buttonSize + buttonMargin) + (buttonMargin / 2);
+            // A row drawn without a pairing button leaves no pairing rectangle to tap.
+            pairingButtonRect = null;
             if (bluetoothStatus.IsPairing)
             {
                 openDistance += buttonSize + buttonDistance;
@@ -398,8 +402,8 @@ namespace BluetoothBatteryCheck.BluetoothDeviceData
                 {
                     if (pairingButtonRect?.Contains(touchX, touchY) == true)
                     {
-                        // The pairing rectangle is checked first. It exists only after a paired
-                        // device's row has been drawn.
+                        // The pairing rectangle is checked first. It exists only while the row
+                        // drawn last is a paired device's.
                         PairingClick(this, viewHolder.AdapterPosition);
                     }
                     else if (optionButtonRect?.Contains(touchX, touchY) == true)
@@ -627,15 +631,15 @@ namespace BluetoothBatteryCheck.BluetoothDeviceData
                 rv.GetGlobalVisibleRect(ignoreRect);
                 var topOffset = ignoreRect.Top;
 
-                batteryIcon.GetGlobalVisibleRect(ignoreRect);
+                // A battery view scrolled out of the list has no area; one partly scrolled out has
+                // only its visible part.
+                if (!batteryIcon.GetGlobalVisibleRect(ignoreRect))
+                    return false;
                 ignoreRect.Top -= topOffset;
                 ignoreRect.Bottom -= topOffset;
 
 
-                return
-                    ignoreRect.Left == 0 ||
-                    ignoreRect.Top == 0 ||
-                    ignoreRect.Contains((int)e.GetX(), (int)e.GetY());
+                return ignoreRect.Contains((int)e.GetX(), (int)e.GetY());
             }
                                        
         }
@@ -660,8 +664,8 @@ namespace BluetoothBatteryCheck.BluetoothDeviceData
 
             public override void OnLongPress(MotionEvent e)
             {
-                var recyclerView = swipeController.childDrawData.recyclerView;
-                var childView = recyclerView.FindChildViewUnder(e.GetX(), e.GetY());
+                var recyclerView = swipeController?.childDrawData.recyclerView;
+                var childView = recyclerView?.FindChildViewUnder(e.GetX(), e.GetY());
 
                 if (childView != null)
                 {

@@ -225,6 +225,11 @@ namespace BluetoothBatteryCheck.BluetoothModule
                 catch (Exception ex)
                 {
                     SendLogForError(ex.ToString());
+
+                    // A read or parse error fails the request still under way; one thrown after a
+                    // result, when Release closed the stream, is not reported again.
+                    if (IsProfileConnecting)
+                        SendBatteryLevelResult(-1);
                 }
             }, tokenSource.Token);
         }
@@ -261,9 +266,8 @@ namespace BluetoothBatteryCheck.BluetoothModule
 
                 int featureId = Convert.ToInt32(arg[1]);
 
+                // Only the battery bit means battery reports; a docked bit alone reports none.
                 bool isSupportBatt = (featureId & (int)IPHONE_ACC_FEATURE.BT_HF_APL_BAT_REPORT) == (int)IPHONE_ACC_FEATURE.BT_HF_APL_BAT_REPORT; 
-                // The docked bit is also treated as battery support.
-                isSupportBatt = isSupportBatt || (featureId & (int)IPHONE_ACC_FEATURE.BT_HF_APL_DOCKED) == (int)IPHONE_ACC_FEATURE.BT_HF_APL_DOCKED;
 
                 if (!isSupportBatt)
                 {
@@ -280,14 +284,21 @@ namespace BluetoothBatteryCheck.BluetoothModule
             {
                 string[] arg = message.Split(new char[] { ',' });
 
-                // The third comma field is taken as the level value, for example
-                // "AT+IPHONEACCEV=1,1,7" gives 7.
-                int levelAndCharginStatus = Convert.ToInt32(arg[2]);
+                // Key and value pairs follow the count, and key 1 is the level, for example
+                // "AT+IPHONEACCEV=2,2,0,1,7" gives 7. A report without key 1 has no level.
+                int levelKey = 1;
+                while (levelKey + 1 < arg.Length && Convert.ToInt32(arg[levelKey]) != 1)
+                    levelKey += 2;
 
-                // The value runs from 0 to 9 and maps to 10 to 100 percent, so 7 gives 80.
-                int batteryLevel = levelAndCharginStatus * 10 + 10;
+                if (levelKey + 1 < arg.Length)
+                {
+                    int levelAndCharginStatus = Convert.ToInt32(arg[levelKey + 1]);
 
-                SendBatteryLevelResult(batteryLevel);
+                    // The value runs from 0 to 9 and maps to 10 to 100 percent, so 7 gives 80.
+                    int batteryLevel = levelAndCharginStatus * 10 + 10;
+
+                    SendBatteryLevelResult(batteryLevel);
+                }
             }
 
             SendResult("OK");

@@ -83,6 +83,10 @@ namespace BluetoothBatteryCheck.BluetoothModule
         /// </summary>
         protected virtual void SendBatteryLevelResult(int main, int left, int right)
         {
+            // The address is taken now: a request started before the post below runs overwrites
+            // the field.
+            var macAddress = this.macAddress;
+
             timeoutTimer?.Change(-1, -1);
 
             SendLogForInfo("Reset Timer");

@@ -124,7 +124,10 @@ namespace BluetoothBatteryCheck.Utils
 
         public static SpannableString SetImageInString(string str, int drawableRes)
         {
-            return SetImageInString(str, GetDrawable(drawableRes));
+            var drawable = GetDrawable(drawableRes);
+            // ImageSpan draws within the drawable's bounds, so they are set to its natural size.
+            drawable.SetBounds(0, 0, drawable.IntrinsicWidth, drawable.IntrinsicHeight);
+            return SetImageInString(str, drawable);
         }
 
         public static SpannableString SetImageInString(string str, Drawable drawable)
@@ -193,7 +196,15 @@ namespace BluetoothBatteryCheck.Utils
             if (activity == null)
                 return;
 
-            if (!CheckPermissions(activity, new List<string> { PERMISSION_FINE_LOCATION, PERMISSION_LUNCH_WHNE_BACKGROUND }, false))
+            // Background location exists from API 29. From API 30 it is asked for alone, once fine
+            // location is held, since a request that joins the two is ignored.
+            var permissions = new List<string> { PERMISSION_FINE_LOCATION };
+            if ((int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.Q)
+                permissions.Add(PERMISSION_LUNCH_WHNE_BACKGROUND);
+            var requested = (int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.R && ContextCompat.CheckSelfPermission(activity, PERMISSION_FINE_LOCATION) != Permission.Granted
+                ? new List<string> { PERMISSION_FINE_LOCATION } : permissions;
+
+            if (!CheckPermissions(activity, permissions, false))
             {
                 var showRationale = false;
                 // The rationale check runs only on API 24 and above, and stays false below that.
@@ -202,14 +213,14 @@ namespace BluetoothBatteryCheck.Utils
 
                 if (!isFirst && !showRationale)
                 {
-                    CheckPermissions(activity, new List<string> { PERMISSION_FINE_LOCATION, PERMISSION_LUNCH_WHNE_BACKGROUND }, true);
+                    CheckPermissions(activity, requested, true);
                     return;
                 }
 
                 var builder = new AlertDialog.Builder(activity);
                 builder.SetTitle(Resource.String.title_alert_location_permission_check)
                     .SetMessage(Resource.String.msg_alert_location_permission_check);
-                builder.SetPositiveButton("ok", (alert, args) => CheckPermissions(activity, new List<string> { PERMISSION_FINE_LOCATION, PERMISSION_LUNCH_WHNE_BACKGROUND }, true));
+                builder.SetPositiveButton("ok", (alert, args) => CheckPermissions(activity, requested, true));
                 builder.SetNegativeButton("cancel", (alert, args) => { });
                 builder.Create().Show();
             }

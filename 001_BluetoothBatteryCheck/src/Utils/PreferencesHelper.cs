@@ -111,10 +111,10 @@ namespace BluetoothBatteryCheck.Utils
         }
 
         /// <summary>
-        /// Reads the whole stored list, changes one entry and writes the whole list back. Because
-        /// the method is async void, callers continue before the write finishes.
+        /// Reads the whole stored list, changes one entry and writes the whole list back before it
+        /// returns, so a change made right after it reads this one.
         /// </summary>
-        public static async void SetDeviceOptionData(string macAddress, string key, object value)
+        public static void SetDeviceOptionData(string macAddress, string key, object value)
         {
             var optionDatas = GetDeviceOptionDatas();
             if (optionDatas == null)
@@ -142,7 +142,7 @@ namespace BluetoothBatteryCheck.Utils
                 optionDatas.Add(optionData);
             }
 
-            await Task.Run(() => CommitPrefrences(optionDatas));
+            CommitPrefrences(optionDatas);
         }
 
         /// <summary>

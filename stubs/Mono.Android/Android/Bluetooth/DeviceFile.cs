@@ -4,12 +4,16 @@
 // File format (plain text; '#' starts a comment line; blank lines are skipped):
 //   device name=<name>; address=<AA:BB:CC:DD:EE:FF>; class=<Class of Device, int>; bonded=yes|no;
 //          connected=no|a2dp|headset|a2dp,headset; profiles=<profiles "connect MAC" connects, default a2dp,headset>;
-//          uuids=<uuid>,<uuid>...; battery=system:<0-100>|hfp:<0-9>|hfp-silent|hfp-socketfail|none
+//          uuids=<uuid>,<uuid>...; battery=system:<0-100>|hfp:<0-9>|hfp-docked:<0-9>|hfp-garbled|hfp-silent|
+//          hfp-socketfail|none
 //   app <package> <label...>      an installed app (PackageManager)
 //   bluetooth off                 the radio starts off
 // battery: system:<level>   the system knows the level (hidden BluetoothDevice.getBatteryLevel) while connected;
 //          hfp:<v>          a hands-free headset: over RFCOMM it runs BRSF, CIND, CMER, CHLD, XAPL and reports
 //                           AT+IPHONEACCEV=1,1,<v> (v 0-9 means 10-100 %);
+//          hfp-docked:<v>   the same on a dock: its XAPL adds the docked feature, and it reports the dock state
+//                           before the level, AT+IPHONEACCEV=2,2,1,1,<v>;
+//          hfp-garbled      the same, but its AT+XAPL lacks the feature field;
 //          hfp-silent       the RFCOMM socket connects but the headset never sends anything;
 //          hfp-socketfail   the RFCOMM connect fails (Java.IO.IOException);
 //          none             the headset answers the AT exchange but its XAPL reports no battery feature.
@@ -29,6 +33,8 @@ namespace Android.Bluetooth
             None,
             System,
             Hfp,
+            HfpDocked,
+            HfpGarbled,
             HfpSilent,
             HfpSocketFail,
         }
@@ -216,14 +222,18 @@ namespace Android.Bluetooth
                 device.Battery = BatteryKind.System;
                 device.Level = int.Parse(value.Substring(7), CultureInfo.InvariantCulture);
             }
-            else if (value.StartsWith("hfp:"))
+            else if (value.StartsWith("hfp:") || value.StartsWith("hfp-docked:"))
             {
-                device.Battery = BatteryKind.Hfp;
-                device.Level = int.Parse(value.Substring(4), CultureInfo.InvariantCulture);
+                device.Battery = value.StartsWith("hfp:") ? BatteryKind.Hfp : BatteryKind.HfpDocked;
+                device.Level = int.Parse(value.Substring(value.IndexOf(':') + 1), CultureInfo.InvariantCulture);
                 if (device.Level < 0 || device.Level > 9)
                 {
                     throw new FormatException("hfp level must be 0-9");
                 }
+            }
+            else if (value == "hfp-garbled")
+            {
+                device.Battery = BatteryKind.HfpGarbled;
             }
             else if (value == "hfp-silent")
             {

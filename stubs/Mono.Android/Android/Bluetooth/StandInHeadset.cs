@@ -1,14 +1,16 @@
 // Stand-in only (no Android counterpart): the far end of an RFCOMM socket, a hands-free headset. As the hands-free
 // unit it sends AT+BRSF, AT+CIND=?, AT+CIND?, AT+CMER, AT+CHLD=?, AT+XAPL and AT+IPHONEACCEV, each after the phone's
-// "OK" to the previous one, and stops when the socket closes.
+// "OK" to the previous one, and stops when the socket closes. A docked one reports its dock state before its level;
+// a garbled one sends AT+XAPL without its feature field.
 using System.Text;
 
 namespace Android.Bluetooth
 {
     sealed partial class StandInHeadset
     {
-        // Apple accessory features in AT+XAPL: 2 = battery reporting, 8 = Siri status.
+        // Apple accessory features in AT+XAPL: 2 = battery reporting, 4 = docked, 8 = Siri status.
         const int FeaturesWithBattery = 10;
+        const int FeaturesDocked = 14;
         const int FeaturesWithoutBattery = 0;
 
         readonly DeviceFile.Device device;
@@ -31,7 +33,8 @@ namespace Android.Bluetooth
                 {
                     return;
                 }
-                bool battery = device.Battery == DeviceFile.BatteryKind.Hfp || device.Battery == DeviceFile.BatteryKind.System;
+                bool docked = device.Battery == DeviceFile.BatteryKind.HfpDocked;
+                bool battery = device.Battery == DeviceFile.BatteryKind.Hfp || device.Battery == DeviceFile.BatteryKind.System || docked;
                 var commands = new[]
                 {
                     "AT+BRSF=191",
@@ -39,7 +42,8 @@ namespace Android.Bluetooth
                     "AT+CIND?",
                     "AT+CMER=3,0,0,1",
                     "AT+CHLD=?",
-                    "AT+XAPL=ABCD-1234-0100," + (battery ? FeaturesWithBattery : FeaturesWithoutBattery),
+                    device.Battery == DeviceFile.BatteryKind.HfpGarbled ? "AT+XAPL=ABCD-1234-0100"
+                        : "AT+XAPL=ABCD-1234-0100," + (docked ? FeaturesDocked : battery ? FeaturesWithBattery : FeaturesWithoutBattery),
                 };
                 foreach (var command in commands)
                 {
@@ -50,7 +54,7 @@ namespace Android.Bluetooth
                 }
                 if (battery)
                 {
-                    Send("AT+IPHONEACCEV=1,1," + AccevValue());
+                    Send(docked ? "AT+IPHONEACCEV=2,2,1,1," + AccevValue() : "AT+IPHONEACCEV=1,1," + AccevValue());
                 }
             }
             catch (System.IO.IOException)
@@ -62,7 +66,7 @@ namespace Android.Bluetooth
         // system devices report their percentage in the 0-9 steps of IPHONEACCEV.
         int AccevValue()
         {
-            if (device.Battery == DeviceFile.BatteryKind.Hfp)
+            if (device.Battery != DeviceFile.BatteryKind.System)
             {
                 return device.Level;
             }

@@ -19,7 +19,8 @@ namespace Android.Text.Style
 
         public SpanAlign VerticalAlignment { get; }
 
-        public override string ToString() => "image " + Drawable?.Describe();
+        /// <summary>Stand-in only: the image and the bounds it is drawn within.</summary>
+        public override string ToString() => "image " + Drawable?.Describe() + " " + Drawable?.Bounds;
     }
 
     public enum SpanAlign
