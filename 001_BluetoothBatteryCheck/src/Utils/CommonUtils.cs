@@ -124,10 +124,8 @@ namespace BluetoothBatteryCheck.Utils
 
         public static SpannableString SetImageInString(string str, int drawableRes)
         {
-            var drawable = GetDrawable(drawableRes);
-            // ImageSpan draws within the drawable's bounds, so they are set to its natural size.
-            drawable.SetBounds(0, 0, drawable.IntrinsicWidth, drawable.IntrinsicHeight);
-            return SetImageInString(str, drawable);
+            // The list form sets the drawable's bounds, which ImageSpan draws within.
+            return SetImagesInString(str, new List<int> { drawableRes });
         }
 
         public static SpannableString SetImageInString(string str, Drawable drawable)
