@@ -100,9 +100,9 @@ namespace BluetoothBatteryCheck.Tests
                     var size = CommonUtils.GetDrawable(Resource.Drawable.battery_low);
                     Assert.Contains("battery_low [0,0][" + size.IntrinsicWidth + "," + size.IntrinsicHeight + "]", icon);
 
-                    Assert.Equal(SupportCategory.ETC, CommonUtils.AnotherVenderCategory(null));
-                    Assert.Equal(SupportCategory.HEALTH, CommonUtils.AnotherVenderCategory("MI Band 4"));
-                    Assert.Equal(SupportCategory.ETC, CommonUtils.AnotherVenderCategory("mi band"));
+                    Assert.Equal(SupportCategory.ETC, CommonUtils.AnotherVendorCategory(null));
+                    Assert.Equal(SupportCategory.HEALTH, CommonUtils.AnotherVendorCategory("MI Band 4"));
+                    Assert.Equal(SupportCategory.ETC, CommonUtils.AnotherVendorCategory("mi band"));
 
                     var context = Application.Context;
                     Assert.Equal("Music Player", CommonUtils.GetPackageLabel(context, "com.example.music"));

@@ -44,7 +44,7 @@ namespace BluetoothBatteryCheck.AD
         /// Interval flag starts true so the first interstitial can show at once. The put-in flag is
         /// a one-shot request that every ShowInterstitialAD call clears, shown or not.
         /// </summary>
-        bool IsInterstitailIntervalReady = true, IsPutInForInterstitial;
+        bool IsInterstitialIntervalReady = true, IsPutInForInterstitial;
 
         DalvaBexInterstitial DalvabexInterstitial;
 
@@ -90,7 +90,7 @@ namespace BluetoothBatteryCheck.AD
         {
             // All four must hold: a pending request, an elapsed interval, an existing object and a
             // loaded ad.
-            if (IsPutInForInterstitial && IsInterstitailIntervalReady && DalvabexInterstitial != null && DalvabexInterstitial.IsReady)
+            if (IsPutInForInterstitial && IsInterstitialIntervalReady && DalvabexInterstitial != null && DalvabexInterstitial.IsReady)
             {
                 DalvabexInterstitial.Show();
             }
@@ -126,7 +126,7 @@ namespace BluetoothBatteryCheck.AD
 
         void InterstitialIntervalReady(object StateObj)
         {
-            IsInterstitailIntervalReady = true;
+            IsInterstitialIntervalReady = true;
             // -1 means infinite, disabling further callbacks until the timer is armed again.
             IntervalTimer?.Change(-1, -1);
         }
@@ -159,7 +159,7 @@ namespace BluetoothBatteryCheck.AD
             DalvaBex.Common.DalvaBex.OnStop(activity);
         }
 
-        #region DalvaBexInterstitial implemention
+        #region DalvaBexInterstitial implementation
         public void OnInterstitialClicked(DalvaBexInterstitial p0)
         {
         }
@@ -181,7 +181,7 @@ namespace BluetoothBatteryCheck.AD
 
             // Re-arms the countdown only while a previous show still blocks; if the flag is
             // already ready there is nothing to wait for.
-            if (!IsInterstitailIntervalReady)
+            if (!IsInterstitialIntervalReady)
             {
                 StartInterstitialInterval();
             }
@@ -201,11 +201,11 @@ namespace BluetoothBatteryCheck.AD
             DebugADMessage($"Interstitial AD show");
 
             // Blocks further shows until InterstitialIntervalReady runs.
-            IsInterstitailIntervalReady = false;
+            IsInterstitialIntervalReady = false;
         }
         #endregion
 
-        #region DalvaBexView implemention
+        #region DalvaBexView implementation
 
         public void OnBannerClicked(DalvaBexView p0)
         {

@@ -76,7 +76,7 @@ namespace BluetoothBatteryCheck.AD
         }
         #endregion
         
-        #region IConsentDialogListener implemention
+        #region IConsentDialogListener implementation
         public void OnConsentDialogLoaded()
         {
             var instance = DalvaBex.Common.DalvaBex.PersonalInformationManager;
@@ -89,7 +89,7 @@ namespace BluetoothBatteryCheck.AD
             
         }
         #endregion
-        #region IConsentStatusChangeListener implemention
+        #region IConsentStatusChangeListener implementation
 
         public void OnConsentStateChange(ConsentStatus p0, ConsentStatus p1, bool p2)
         {

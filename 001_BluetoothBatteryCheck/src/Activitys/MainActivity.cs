@@ -155,7 +155,7 @@ namespace BluetoothBatteryCheck.Activitys
             if (bluetoothProvider == null || !bluetoothProvider.IsReady)
                 return;
 
-            FirebaseEventManager.Instance.RefreshALLBattery();
+            FirebaseEventManager.Instance.RefreshAllBattery();
 
             for (int position = 0; position < deviceDataAdapter.DeviceDataList.Count; position++)
             {

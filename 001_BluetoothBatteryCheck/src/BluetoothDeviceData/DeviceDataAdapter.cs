@@ -180,10 +180,10 @@ namespace BluetoothBatteryCheck.BluetoothDeviceData
                             //兼ねている場合はマークを効かせない
                             switch (batteryLevel.mainLevel)
                             {
-                                // The case area is hidden when the main level is Denger or one of
+                                // The case area is hidden when the main level is Danger or one of
                                 // these two codes. Every other value, including real percentages,
                                 // shows it.
-                                case BatteryLevelData.Denger:
+                                case BatteryLevelData.Danger:
                                 case -4:
                                 case -3:
                                     viewHolderMark3.caseBatteryArea.Visibility = ViewStates.Gone;
@@ -282,7 +282,7 @@ namespace BluetoothBatteryCheck.BluetoothDeviceData
                         imageView.SetImageDrawable(loadingBattery);
                         (loadingBattery as AnimationDrawable).Start();
                         break;
-                    case BatteryLevelData.Denger:
+                    case BatteryLevelData.Danger:
                         imageView.SetImageDrawable(Utils.CommonUtils.GetDrawable(Resource.Drawable.battery_denger));
                         break;
                     case -7:
@@ -342,7 +342,7 @@ namespace BluetoothBatteryCheck.BluetoothDeviceData
         private void UpdateIconState(int position, DeviceViewHolder viewHolder)
         {
             // Any blinking border left by a previous row is stopped before the icon is set again.
-            var oldAnim = viewHolder.iconImageVIew.Background as AnimationDrawable;
+            var oldAnim = viewHolder.iconImageView.Background as AnimationDrawable;
             oldAnim?.Stop();
 
             DeviceData data = DeviceDataList[position];
@@ -357,7 +357,7 @@ namespace BluetoothBatteryCheck.BluetoothDeviceData
                 iconLoadingAnimData.AddFrame(CommonUtils.SetDrawableTint(iconBoxBorderDrawable, enableBoxLineColor), 200);
                 iconLoadingAnimData.AddFrame(CommonUtils.SetDrawableTint(iconBoxBorderDrawable, disableBoxLineColor), 200);
                 iconLoadingAnimData.OneShot = false;
-                viewHolder.iconImageVIew.Background = iconLoadingAnimData;
+                viewHolder.iconImageView.Background = iconLoadingAnimData;
 
                 iconLoadingAnimData.Start();
             }
@@ -373,22 +373,22 @@ namespace BluetoothBatteryCheck.BluetoothDeviceData
                     {
                         // A2DP接続済みの場合
                         Drawable iconDrawableWhite = CommonUtils.SetDrawableTint(data.IconDrawable, Color.White);
-                        viewHolder.iconImageVIew.SetImageDrawable(iconDrawableWhite);
-                        viewHolder.iconImageVIew.Background = data.IconBoxFillDrawable;
+                        viewHolder.iconImageView.SetImageDrawable(iconDrawableWhite);
+                        viewHolder.iconImageView.Background = data.IconBoxFillDrawable;
                     }
                     else
                     {
-                        viewHolder.iconImageVIew.SetImageDrawable(data.IconDrawable);
-                        viewHolder.iconImageVIew.Background = data.IconBoxBorderDrawable;
+                        viewHolder.iconImageView.SetImageDrawable(data.IconDrawable);
+                        viewHolder.iconImageView.Background = data.IconBoxBorderDrawable;
                     }
                 }
                 else
                 {
                     // 未接続のデバイスアイコン表示
 
-                    viewHolder.iconImageVIew.SetImageDrawable(CommonUtils.SetDrawableTint(data.IconDrawable, disableIconColor));
+                    viewHolder.iconImageView.SetImageDrawable(CommonUtils.SetDrawableTint(data.IconDrawable, disableIconColor));
                     // Disconnected devices get a grey icon and a light grey border.
-                    viewHolder.iconImageVIew.Background = CommonUtils.SetDrawableTint(data.IconBoxBorderDrawable, disableBoxLineColor);
+                    viewHolder.iconImageView.Background = CommonUtils.SetDrawableTint(data.IconBoxBorderDrawable, disableBoxLineColor);
                 }
             }
         }
@@ -486,7 +486,7 @@ namespace BluetoothBatteryCheck.BluetoothDeviceData
         public class DeviceViewHolder : RecyclerView.ViewHolder
         {
             //デバイスアイコン
-            public ImageView iconImageVIew;
+            public ImageView iconImageView;
             //デバイス名メイン
             public TextView mainNameView;
             //デバイス名サブ
@@ -500,7 +500,7 @@ namespace BluetoothBatteryCheck.BluetoothDeviceData
 
             public DeviceViewHolder(View view) : base(view)
             {
-                iconImageVIew = view.FindViewById<ImageView>(Resource.Id.device_icon);
+                iconImageView = view.FindViewById<ImageView>(Resource.Id.device_icon);
                 mainNameView = view.FindViewById<TextView>(Resource.Id.device_main_name);
                 subNameView = view.FindViewById<TextView>(Resource.Id.device_sub_name);
 

@@ -7,7 +7,7 @@ namespace BluetoothBatteryCheck.BluetoothModule
     public class BatteryLevelData
     {
         public const int LoadingBattery = -5;
-        public const int Denger = -6;
+        public const int Danger = -6;
 
         // A new entry has no reading yet, so it shows as unknown.
         public int mainLevel = -1;

@@ -53,7 +53,7 @@ namespace BluetoothBatteryCheck.BluetoothModule
             BT_HF_APL_NR_REPORT = 16
         }
 
-        private Java.Util.UUID CURRENT_SERVICE_UUID;
+        private Java.Util.UUID currentServiceUuid;
 
         private BluetoothSocket btSocket;
         private Stream outputStream;
@@ -112,7 +112,7 @@ namespace BluetoothBatteryCheck.BluetoothModule
             // path rather than being reported.
             if (batteryLevel == -1)
             {
-                updateServiceUUID(device);
+                UpdateServiceUUID(device);
 
                 if (!IWBluetoothUtils.IsSupportHFP(device))
                 {
@@ -153,7 +153,7 @@ namespace BluetoothBatteryCheck.BluetoothModule
                 // break an RFCOMM connect.
                 bluetoothAdapter.CancelDiscovery();
 
-                if (CURRENT_SERVICE_UUID == null)
+                if (currentServiceUuid == null)
                 {
                     ToastMessage("Service UUID Error");
 
@@ -162,7 +162,7 @@ namespace BluetoothBatteryCheck.BluetoothModule
                     return;
                 }
 
-                btSocket = device?.CreateRfcommSocketToServiceRecord(CURRENT_SERVICE_UUID);
+                btSocket = device?.CreateRfcommSocketToServiceRecord(currentServiceUuid);
 
                 if (btSocket == null)
                 {
@@ -292,10 +292,10 @@ namespace BluetoothBatteryCheck.BluetoothModule
 
                 if (levelKey + 1 < arg.Length)
                 {
-                    int levelAndCharginStatus = Convert.ToInt32(arg[levelKey + 1]);
+                    int levelAndChargingStatus = Convert.ToInt32(arg[levelKey + 1]);
 
                     // The value runs from 0 to 9 and maps to 10 to 100 percent, so 7 gives 80.
-                    int batteryLevel = levelAndCharginStatus * 10 + 10;
+                    int batteryLevel = levelAndChargingStatus * 10 + 10;
 
                     SendBatteryLevelResult(batteryLevel);
                 }
@@ -358,7 +358,7 @@ namespace BluetoothBatteryCheck.BluetoothModule
             SendLogForInfo("Release HFP|HSP");
         }
 
-        private void updateServiceUUID(BluetoothDevice device)
+        private void UpdateServiceUUID(BluetoothDevice device)
         {
             ParcelUuid[] parcelUuids = device.GetUuids();
 
@@ -373,7 +373,7 @@ namespace BluetoothBatteryCheck.BluetoothModule
             {
                 if (Equals(uuid.Uuid, IWBluetoothUUID.HFP_SERVICE_UUID))
 				{
-                    CURRENT_SERVICE_UUID = IWBluetoothUUID.HFP_SERVICE_UUID;
+                    currentServiceUuid = IWBluetoothUUID.HFP_SERVICE_UUID;
 				}
             }
         }
@@ -421,9 +421,9 @@ namespace BluetoothBatteryCheck.BluetoothModule
             {
                 if (e.type == ProfileType.Headset && e.state == ProfileState.Connected)
                 {
-                    var manager = (IWBluetoothHFPConnectReceiver)sender;
+                    var receiver = (IWBluetoothHFPConnectReceiver)sender;
 
-                    manager.OnDeviceConnected -= OnDeviceConnected;
+                    receiver.OnDeviceConnected -= OnDeviceConnected;
 
                     var device = bluetoothAdapter.GetRemoteDevice(macAddress);
 
@@ -434,9 +434,9 @@ namespace BluetoothBatteryCheck.BluetoothModule
                 }
                 else if(e.type == ProfileType.Headset && e.state == ProfileState.Disconnected)
                 {
-                    var manager = (IWBluetoothHFPConnectReceiver)sender;
+                    var receiver = (IWBluetoothHFPConnectReceiver)sender;
 
-                    manager.OnDeviceConnected -= OnDeviceConnected;
+                    receiver.OnDeviceConnected -= OnDeviceConnected;
 
                     ToastMessage("HFP pairing error");
                     SendBatteryLevelResult(-1);

@@ -185,7 +185,7 @@ namespace BluetoothBatteryCheck.Services
             // Falls back to a name-based category only when the class-based lookup gives UNKNOWN.
             var category = IWBluetoothUtils.GetCategory(device);
             if (category == SupportCategory.UNKNOWN)
-                category = CommonUtils.AnotherVenderCategory(device.Name);
+                category = CommonUtils.AnotherVendorCategory(device.Name);
 
             // ACL broadcasts carry no profile state, so they are forced to Connected below.
             var connectState = (ProfileState)intent.GetIntExtra(BluetoothProfile.ExtraState, 0);

@@ -29,7 +29,7 @@ namespace BluetoothBatteryCheck.Utils
         private const string KEY_IMAGE = "[icon]";
 
         private const string PERMISSION_FINE_LOCATION = "android.permission.ACCESS_FINE_LOCATION";
-        private const string PERMISSION_LUNCH_WHNE_BACKGROUND = "android.permission.ACCESS_BACKGROUND_LOCATION";
+        private const string PERMISSION_BACKGROUND_LOCATION = "android.permission.ACCESS_BACKGROUND_LOCATION";
         private const int PERMISSIONS_REQUEST_CODE = 1000;
 
         /// <summary>
@@ -80,7 +80,7 @@ namespace BluetoothBatteryCheck.Utils
         /// Fallback category from the device name. A null or empty name gives ETC, and the "MI
         /// Band" match is case-sensitive.
         /// </summary>
-        public static SupportCategory AnotherVenderCategory(string deviceName)
+        public static SupportCategory AnotherVendorCategory(string deviceName)
         {
             var category = SupportCategory.ETC;
 
@@ -198,7 +198,7 @@ namespace BluetoothBatteryCheck.Utils
             // location is held, since a request that joins the two is ignored.
             var permissions = new List<string> { PERMISSION_FINE_LOCATION };
             if ((int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.Q)
-                permissions.Add(PERMISSION_LUNCH_WHNE_BACKGROUND);
+                permissions.Add(PERMISSION_BACKGROUND_LOCATION);
             var requested = (int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.R && ContextCompat.CheckSelfPermission(activity, PERMISSION_FINE_LOCATION) != Permission.Granted
                 ? new List<string> { PERMISSION_FINE_LOCATION } : permissions;
 
@@ -207,7 +207,7 @@ namespace BluetoothBatteryCheck.Utils
                 var showRationale = false;
                 // The rationale check runs only on API 24 and above, and stays false below that.
                 if ((int)Build.VERSION.SdkInt > (int)BuildVersionCodes.M)
-                    showRationale = activity.ShouldShowRequestPermissionRationale(PERMISSION_LUNCH_WHNE_BACKGROUND);
+                    showRationale = activity.ShouldShowRequestPermissionRationale(PERMISSION_BACKGROUND_LOCATION);
 
                 if (!isFirst && !showRationale)
                 {

@@ -11,9 +11,9 @@ namespace BluetoothBatteryCheck.Utils
 	/// </summary>
 	internal class FirebaseEventManager
 	{
-		private const string TARTGET_STORE_PARAMS = "target_store";
-		private const string TARTGET_STORE_PARAMS_GOOGLE = "google";
-		private const string TARTGET_STORE_PARAMS_AMAZON = "amazon";
+		private const string TARGET_STORE_PARAMS = "target_store";
+		private const string TARGET_STORE_PARAMS_GOOGLE = "google";
+		private const string TARGET_STORE_PARAMS_AMAZON = "amazon";
 
 		private const string EVENT_REFRESH_BATTERY = "refresh_battery";
 		private const string EVENT_REFRESH_ALL_BATTERY = "refresh_all_battery";
@@ -41,9 +41,9 @@ namespace BluetoothBatteryCheck.Utils
 			Bundle defaultParam = new Bundle();
 			string store = string.Empty;
 
-			store = TARTGET_STORE_PARAMS_GOOGLE;
+			store = TARGET_STORE_PARAMS_GOOGLE;
 
-			defaultParam.PutString(FirebaseEventManager.TARTGET_STORE_PARAMS, store);
+			defaultParam.PutString(FirebaseEventManager.TARGET_STORE_PARAMS, store);
 			// From here on, every logged event carries target_store as a default parameter.
 			this.firebaseAnalytics.SetDefaultEventParameters(defaultParam);
 		}
@@ -70,7 +70,7 @@ namespace BluetoothBatteryCheck.Utils
 			this.firebaseAnalytics?.LogEvent(EVENT_REFRESH_BATTERY, new Bundle());
 		}
 
-		public void RefreshALLBattery()
+		public void RefreshAllBattery()
 		{
 			this.firebaseAnalytics?.LogEvent(EVENT_REFRESH_ALL_BATTERY, new Bundle());
 		}

@@ -120,21 +120,21 @@ namespace BluetoothBatteryCheck.Utils
             if (optionDatas == null)
                 optionDatas = new List<DeviceOptionData>();
 
-            var isSuccessed = false;
+            var isFound = false;
             foreach (var optionData in optionDatas)
             {
                 // The MAC match is exact and case-sensitive, and only the first match is updated.
                 if (optionData.MacAddress.Equals(macAddress))
                 {
                     SetData(optionData, key, value);
-                    isSuccessed = true;
+                    isFound = true;
                     break;
                 }
             }
 
             // With no match, a new entry is added. Its MAC is set first so later lookups find it.
             // An unknown key still adds an entry holding only the MAC.
-            if (isSuccessed == false)
+            if (isFound == false)
             {
                 var optionData = new DeviceOptionData();
                 SetData(optionData, OPTION_MACADDRESS_KEY, macAddress);
@@ -142,7 +142,7 @@ namespace BluetoothBatteryCheck.Utils
                 optionDatas.Add(optionData);
             }
 
-            CommitPrefrences(optionDatas);
+            CommitPreferences(optionDatas);
         }
 
         /// <summary>
@@ -196,7 +196,7 @@ namespace BluetoothBatteryCheck.Utils
         //====================================================================
         // Private
         //====================================================================
-        private static void CommitPrefrences(List<DeviceOptionData> optionDatas)
+        private static void CommitPreferences(List<DeviceOptionData> optionDatas)
         {
             // Replaces the stored JSON with the full list.
             var json = JsonConvert.SerializeObject(optionDatas);
