@@ -84,9 +84,9 @@ namespace BluetoothBatteryCheck.BluetoothDeviceData
             // the animation.
             var batteryData = new BatteryLevelData
             {
-                mainLevel = (int)BatteryLevelData.LoadingBattery,
-                leftBudsLevel = (int)BatteryLevelData.LoadingBattery,
-                rightBudsLevel = (int)BatteryLevelData.LoadingBattery
+                mainLevel = BatteryLevelData.LoadingBattery,
+                leftBudsLevel = BatteryLevelData.LoadingBattery,
+                rightBudsLevel = BatteryLevelData.LoadingBattery
             };
 
             SetBatteryLevel(batteryData, position, true);
@@ -351,7 +351,7 @@ namespace BluetoothBatteryCheck.BluetoothDeviceData
             if (data.IsBondLoading)
             {
                 AnimationDrawable iconLoadingAnimData = new AnimationDrawable();
-                Android.Graphics.Drawables.Drawable iconBoxBorderDrawable = CommonUtils.GetDrawable(Resource.Drawable.device_rounded_corners);
+                Drawable iconBoxBorderDrawable = CommonUtils.GetDrawable(Resource.Drawable.device_rounded_corners);
                 // Two frames of 200 ms alternate the connected and disconnected border colours.
                 // This gives a 400 ms looping blink.
                 iconLoadingAnimData.AddFrame(CommonUtils.SetDrawableTint(iconBoxBorderDrawable, enableBoxLineColor), 200);

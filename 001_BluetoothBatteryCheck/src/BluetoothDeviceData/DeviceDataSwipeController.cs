@@ -166,9 +166,8 @@ namespace BluetoothBatteryCheck.BluetoothDeviceData
                     // right and settles at the open position.
                     TranslateAnimation translateAnimation = new TranslateAnimation(openDistance + childDrawData.dragX, 0, 0, 0);
                     translateAnimation.Duration = 200;
-                    Animation animation = translateAnimation;
 
-                    childDrawData.openedViewHolder.ItemView.StartAnimation(animation);
+                    childDrawData.openedViewHolder.ItemView.StartAnimation(translateAnimation);
                 }
 
                 // 연장 버튼이 열린 상태에서 제스처에 의해서 itemView 의 overClick 이 동작하는것을 방지한다.
@@ -209,7 +208,7 @@ namespace BluetoothBatteryCheck.BluetoothDeviceData
                 // While buttons are showing, dX is kept at least openDistance to the left, so the
                 // row cannot be dragged back over the buttons. For example, with dX -30 and
                 // openDistance 72, it is drawn at -72.
-                dX = (float) Math.Min(dX, -openDistance);
+                dX = Math.Min(dX, -openDistance);
 
                 base.OnChildDraw(c, recyclerView, viewHolder, dX, dY, actionState, isCurrentlyActive);
             }
@@ -360,16 +359,14 @@ namespace BluetoothBatteryCheck.BluetoothDeviceData
             // row rests at 0.
             TranslateAnimation toOriginTranslateAnimation = new TranslateAnimation(-openDistance, 20, 0, 0);
             toOriginTranslateAnimation.Duration = 300;
-            Animation animation = toOriginTranslateAnimation;
 
-            animationSet.AddAnimation(animation);
+            animationSet.AddAnimation(toOriginTranslateAnimation);
 
             TranslateAnimation toLeftTranslateAnimation = new TranslateAnimation(0, -20, 0, 0);
             toLeftTranslateAnimation.StartOffset = 300;
             toLeftTranslateAnimation.Duration = 200;
-            animation = toLeftTranslateAnimation;
 
-            animationSet.AddAnimation(animation);
+            animationSet.AddAnimation(toLeftTranslateAnimation);
 
             animationSet.AnimationEnd += (object sender, Animation.AnimationEndEventArgs e) =>
             {

@@ -92,7 +92,6 @@ namespace BluetoothBatteryCheck.BluetoothModule
             {
                 try
                 {
-                    BluetoothManager bluetoothManager = (BluetoothManager)Application.Context.GetSystemService(Context.BluetoothService);
                     // getBatteryLevel is looked up by reflection, and any failure is logged and
                     // treated as "no level".
                     Method method = Java.Lang.Class.FromType(typeof(BluetoothDevice)).GetMethod("getBatteryLevel");

@@ -100,7 +100,7 @@ namespace BluetoothBatteryCheck.Services
 			{
 				// On API 28 and up it starts as a foreground service, which must call
 				// StartForeground promptly or the system stops it.
-				if ((int)Build.VERSION.SdkInt >= 28)
+				if (Build.VERSION.SdkInt >= BuildVersionCodes.P)
 				{
 					activity.StartForegroundService(serviceIntent);
 					return;
@@ -127,9 +127,9 @@ namespace BluetoothBatteryCheck.Services
 		private bool IsRunningService(string serviceName)
 		{
 			ActivityManager manager = (ActivityManager)this.activity.GetSystemService(Context.ActivityService);
-			// Int32.MaxValue asks for every running service. Matching is done on the full Java
+			// int.MaxValue asks for every running service. Matching is done on the full Java
 			// class name.
-			foreach (ActivityManager.RunningServiceInfo service in manager.GetRunningServices(global::System.Int32.MaxValue))
+			foreach (ActivityManager.RunningServiceInfo service in manager.GetRunningServices(int.MaxValue))
 			{
 				if (service.Service.ClassName.Equals(serviceName))
 				{
@@ -143,12 +143,12 @@ namespace BluetoothBatteryCheck.Services
 		{
 			// Battery alerts count as on when unset. Any autorun preference with a non-empty value
 			// also requires the service.
-			bool batteryCheck = Utils.PreferencesHelper.GetPreferencesBoolean("notify_setting_battery_check", true);
-			bool soundAutoRun = Utils.PreferencesHelper.GetPreferencesString("preferences_autorun_sound") != "";
-			bool healthAutoRun = Utils.PreferencesHelper.GetPreferencesString("preferences_autorun_health") != "";
-			bool keyboardAutoRun = Utils.PreferencesHelper.GetPreferencesString("preferences_autorun_keyboard") != "";
-			bool controllerAutoRun = Utils.PreferencesHelper.GetPreferencesString("preferences_autorun_controller") != "";
-			bool etcAutoRun = Utils.PreferencesHelper.GetPreferencesString("preferences_autorun_etc") != "";
+			bool batteryCheck = Utils.PreferencesHelper.GetPreferencesBoolean(Utils.PreferencesHelper.NOTIFY_SETTING_BATTERY_CHECK, true);
+			bool soundAutoRun = Utils.PreferencesHelper.GetPreferencesString(Utils.PreferencesHelper.AUTORUN_APP_SOUND_KEY) != "";
+			bool healthAutoRun = Utils.PreferencesHelper.GetPreferencesString(Utils.PreferencesHelper.AUTORUN_APP_HEALTH_KEY) != "";
+			bool keyboardAutoRun = Utils.PreferencesHelper.GetPreferencesString(Utils.PreferencesHelper.AUTORUN_APP_KEYBOARD_KEY) != "";
+			bool controllerAutoRun = Utils.PreferencesHelper.GetPreferencesString(Utils.PreferencesHelper.AUTORUN_APP_CONTROLLER_KEY) != "";
+			bool etcAutoRun = Utils.PreferencesHelper.GetPreferencesString(Utils.PreferencesHelper.AUTORUN_APP_ETC_KEY) != "";
 			return batteryCheck || soundAutoRun || healthAutoRun || keyboardAutoRun || controllerAutoRun || etcAutoRun;
 		}
 	}

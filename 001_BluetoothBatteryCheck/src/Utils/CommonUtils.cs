@@ -35,7 +35,7 @@ namespace BluetoothBatteryCheck.Utils
         /// <summary>
         /// API 26 and above.
         /// </summary>
-        public static bool IsOreoOrLater => (int)Build.VERSION.SdkInt >= 26;
+        public static bool IsOreoOrLater => Build.VERSION.SdkInt >= BuildVersionCodes.O;
 
         #region Drawable
 
@@ -197,16 +197,16 @@ namespace BluetoothBatteryCheck.Utils
             // Background location exists from API 29. From API 30 it is asked for alone, once fine
             // location is held, since a request that joins the two is ignored.
             var permissions = new List<string> { PERMISSION_FINE_LOCATION };
-            if ((int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.Q)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.Q)
                 permissions.Add(PERMISSION_BACKGROUND_LOCATION);
-            var requested = (int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.R && ContextCompat.CheckSelfPermission(activity, PERMISSION_FINE_LOCATION) != Permission.Granted
+            var requested = Build.VERSION.SdkInt >= BuildVersionCodes.R && ContextCompat.CheckSelfPermission(activity, PERMISSION_FINE_LOCATION) != Permission.Granted
                 ? new List<string> { PERMISSION_FINE_LOCATION } : permissions;
 
             if (!CheckPermissions(activity, permissions, false))
             {
                 var showRationale = false;
                 // The rationale check runs only on API 24 and above, and stays false below that.
-                if ((int)Build.VERSION.SdkInt > (int)BuildVersionCodes.M)
+                if (Build.VERSION.SdkInt > BuildVersionCodes.M)
                     showRationale = activity.ShouldShowRequestPermissionRationale(PERMISSION_BACKGROUND_LOCATION);
 
                 if (!isFirst && !showRationale)
@@ -232,7 +232,7 @@ namespace BluetoothBatteryCheck.Utils
         public static bool CheckPermissions(Activity activity, List<string> permissions, bool isShowRequest = true, int requestCode = PERMISSIONS_REQUEST_CODE)
         {
             // API 22 and below grant permissions at install time.
-            if ((int)Build.VERSION.SdkInt <= (int)BuildVersionCodes.LollipopMr1)
+            if (Build.VERSION.SdkInt <= BuildVersionCodes.LollipopMr1)
                 return true;
 
             if (activity == null)
@@ -242,7 +242,7 @@ namespace BluetoothBatteryCheck.Utils
             // Only the permissions still missing are requested.
             foreach (var permission in permissions)
             {
-                if ((int)ContextCompat.CheckSelfPermission(activity, permission) != (int)Android.Content.PM.Permission.Granted)
+                if (ContextCompat.CheckSelfPermission(activity, permission) != Permission.Granted)
                     requestPermission.Add(permission);
             }
 
@@ -265,7 +265,7 @@ namespace BluetoothBatteryCheck.Utils
         {
             if (activity != null)
             {
-                if ((int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.M)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.M)
                 {
                     if (!Settings.CanDrawOverlays(activity))
                     {

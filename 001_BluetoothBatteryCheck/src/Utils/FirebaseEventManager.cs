@@ -39,9 +39,7 @@ namespace BluetoothBatteryCheck.Utils
 			FirebaseCrashlytics.Instance.SetCrashlyticsCollectionEnabled(true);
 
 			Bundle defaultParam = new Bundle();
-			string store = string.Empty;
-
-			store = TARGET_STORE_PARAMS_GOOGLE;
+			string store = TARGET_STORE_PARAMS_GOOGLE;
 
 			defaultParam.PutString(FirebaseEventManager.TARGET_STORE_PARAMS, store);
 			// From here on, every logged event carries target_store as a default parameter.

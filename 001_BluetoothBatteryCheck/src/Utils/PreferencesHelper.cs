@@ -58,13 +58,11 @@ namespace BluetoothBatteryCheck.Utils
 
             if (value is string)
             {
-                var sValue = (string)(object)value;
-                return editor.PutString(key, sValue).Commit();
+                return editor.PutString(key, (string)value).Commit();
             }
             else if (value is bool)
             {
-                var bValue = (bool)(object)value;
-                return editor.PutBoolean(key, bValue).Commit();
+                return editor.PutBoolean(key, (bool)value).Commit();
             }
             else if (value is Enum)
             {
@@ -72,8 +70,7 @@ namespace BluetoothBatteryCheck.Utils
             }
             else if (value is int)
             {
-                var iValue = (int)(object)value;
-                return editor.PutInt(key, iValue).Commit();
+                return editor.PutInt(key, (int)value).Commit();
             }
 
             return false;
