@@ -621,7 +621,7 @@ static bool n_IsVisible_Landroid_view_View_Landroid_view_View_ILjava_lang_Intege
 			/// lives in. Renaming either of them breaks dispatch to managed implementations of this
 			/// interface.
 			/// </summary>
-			[Register ("onVisibilityChanged", "(Ljava/util/List;Ljava/util/List;)V", "GetOnVisibilityChanged_Ljava_util_List_Ljava_util_List_Handler:DalvaBex.Common.VisibilityController/IVisibilityTrackerListenerInvoker, DortaNo")]
+			[Register ("onVisibilityChanged", "(Ljava/util/List;Ljava/util/List;)V", "GetOnVisibilityChanged_Ljava_util_List_Ljava_util_List_Handler:DalvaBex.Common.VisibilityController/IVisibilityTrackerListenerInvoker, DalvabexSDKBase")]
 			void OnVisibilityChanged (global::System.Collections.Generic.IList<global::Android.Views.View>? p0, global::System.Collections.Generic.IList<global::Android.Views.View>? p1);
 			
 		}

@@ -13,7 +13,7 @@ namespace DalvaBex.MobileAds {
 		/// </summary>
 		global::DalvaBex.Common.AdFormat AdFormat {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.dalvabex.mobileads']/interface[@name='DalvaBexAd']/method[@name='getAdFormat' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getAdFormat", "()Lcom/dalvabex/common/AdFormat;", "GetGetAdFormatHandler:DalvaBex.MobileAds.IDalvaBexAdInvoker, DortaNo")]
+			[global::Android.Runtime.Register ("getAdFormat", "()Lcom/dalvabex/common/AdFormat;", "GetGetAdFormatHandler:DalvaBex.MobileAds.IDalvaBexAdInvoker, DalvabexSDKBase")]
 			get;
 		}
 
@@ -23,16 +23,16 @@ namespace DalvaBex.MobileAds {
 		/// </summary>
 		global::DalvaBex.MobileAds.AdViewController AdViewController {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.dalvabex.mobileads']/interface[@name='DalvaBexAd']/method[@name='getAdViewController' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getAdViewController", "()Lcom/dalvabex/mobileads/AdViewController;", "GetGetAdViewControllerHandler:DalvaBex.MobileAds.IDalvaBexAdInvoker, DortaNo")]
+			[global::Android.Runtime.Register ("getAdViewController", "()Lcom/dalvabex/mobileads/AdViewController;", "GetGetAdViewControllerHandler:DalvaBex.MobileAds.IDalvaBexAdInvoker, DalvabexSDKBase")]
 			get;
 			// The handler name in this attribute must match the method on IDalvaBexAdInvoker in
-			// the DortaNo assembly, or Java calls into the managed setter will not resolve.
-			[global::Android.Runtime.Register ("setAdViewController", "(Lcom/dalvabex/mobileads/AdViewController;)V", "GetSetAdViewController_Lcom_dalvabex_mobileads_AdViewController_Handler:DalvaBex.MobileAds.IDalvaBexAdInvoker, DortaNo")]
+			// the DalvabexSDKBase assembly, or Java calls into the managed setter will not resolve.
+			[global::Android.Runtime.Register ("setAdViewController", "(Lcom/dalvabex/mobileads/AdViewController;)V", "GetSetAdViewController_Lcom_dalvabex_mobileads_AdViewController_Handler:DalvaBex.MobileAds.IDalvaBexAdInvoker, DalvabexSDKBase")]
 			set;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dalvabex.mobileads']/interface[@name='DalvaBexAd']/method[@name='resolveAdSize' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("resolveAdSize", "()Landroid/graphics/Point;", "GetResolveAdSizeHandler:DalvaBex.MobileAds.IDalvaBexAdInvoker, DortaNo")]
+		[global::Android.Runtime.Register ("resolveAdSize", "()Landroid/graphics/Point;", "GetResolveAdSizeHandler:DalvaBex.MobileAds.IDalvaBexAdInvoker, DalvabexSDKBase")]
 		global::Android.Graphics.Point ResolveAdSize ();
 
 	}
@@ -48,7 +48,7 @@ namespace DalvaBex.MobileAds {
 		/// </summary>
 		int IntCode {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.dalvabex.mobileads']/interface[@name='DalvaBexError']/method[@name='getIntCode' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getIntCode", "()I", "GetGetIntCodeHandler:DalvaBex.MobileAds.IDalvaBexErrorInvoker, DortaNo")]
+			[global::Android.Runtime.Register ("getIntCode", "()I", "GetGetIntCodeHandler:DalvaBex.MobileAds.IDalvaBexErrorInvoker, DalvabexSDKBase")]
 			get;
 		}
 

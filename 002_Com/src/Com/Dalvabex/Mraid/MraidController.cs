@@ -314,7 +314,7 @@ namespace Com.Dalvabex.Mraid
 		
 		[Register("com/dalvabex/mraid/MraidController$UseCustomCloseListener", "", "Com.Dalvabex.Mraid.MraidController/IUseCustomCloseListenerInvoker")]
 		public interface IUseCustomCloseListener : IJavaObject {
-			[Register("useCustomCloseChanged", "(Z)V", "GetUseCustomCloseChanged_ZHandler:Com.Dalvabex.Mraid.MraidController/IUseCustomCloseListenerInvoker, DortaNo")]
+			[Register("useCustomCloseChanged", "(Z)V", "GetUseCustomCloseChanged_ZHandler:Com.Dalvabex.Mraid.MraidController/IUseCustomCloseListenerInvoker, DalvabexSDKBase")]
 			void UseCustomCloseChanged (bool p0);
 		}
 

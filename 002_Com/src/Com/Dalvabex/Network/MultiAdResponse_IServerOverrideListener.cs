@@ -14,23 +14,23 @@ namespace Com.Dalvabex.Network {
 			/// its assembly. Renaming any of these breaks dispatch from Java to managed
 			/// implementations.
 			/// </summary>
-			[Register ("onForceExplicitNo", "(Ljava/lang/String;)V", "GetOnForceExplicitNo_Ljava_lang_String_Handler:Com.Dalvabex.Network.MultiAdResponse/IServerOverrideListenerInvoker, DortaNo")]
+			[Register ("onForceExplicitNo", "(Ljava/lang/String;)V", "GetOnForceExplicitNo_Ljava_lang_String_Handler:Com.Dalvabex.Network.MultiAdResponse/IServerOverrideListenerInvoker, DalvabexSDKBase")]
 			void OnForceExplicitNo (string p0);
 
 			/// <summary>
 			/// This is the only callback without a string argument, so its handler uses the _PP_V
 			/// shape rather than _PPL_V.
 			/// </summary>
-			[Register ("onForceGdprApplies", "()V", "GetOnForceGdprAppliesHandler:Com.Dalvabex.Network.MultiAdResponse/IServerOverrideListenerInvoker, DortaNo")]
+			[Register ("onForceGdprApplies", "()V", "GetOnForceGdprAppliesHandler:Com.Dalvabex.Network.MultiAdResponse/IServerOverrideListenerInvoker, DalvabexSDKBase")]
 			void OnForceGdprApplies ();
 
-			[Register ("onInvalidateConsent", "(Ljava/lang/String;)V", "GetOnInvalidateConsent_Ljava_lang_String_Handler:Com.Dalvabex.Network.MultiAdResponse/IServerOverrideListenerInvoker, DortaNo")]
+			[Register ("onInvalidateConsent", "(Ljava/lang/String;)V", "GetOnInvalidateConsent_Ljava_lang_String_Handler:Com.Dalvabex.Network.MultiAdResponse/IServerOverrideListenerInvoker, DalvabexSDKBase")]
 			void OnInvalidateConsent (string p0);
 
-			[Register ("onReacquireConsent", "(Ljava/lang/String;)V", "GetOnReacquireConsent_Ljava_lang_String_Handler:Com.Dalvabex.Network.MultiAdResponse/IServerOverrideListenerInvoker, DortaNo")]
+			[Register ("onReacquireConsent", "(Ljava/lang/String;)V", "GetOnReacquireConsent_Ljava_lang_String_Handler:Com.Dalvabex.Network.MultiAdResponse/IServerOverrideListenerInvoker, DalvabexSDKBase")]
 			void OnReacquireConsent (string p0);
 
-			[Register ("onRequestSuccess", "(Ljava/lang/String;)V", "GetOnRequestSuccess_Ljava_lang_String_Handler:Com.Dalvabex.Network.MultiAdResponse/IServerOverrideListenerInvoker, DortaNo")]
+			[Register ("onRequestSuccess", "(Ljava/lang/String;)V", "GetOnRequestSuccess_Ljava_lang_String_Handler:Com.Dalvabex.Network.MultiAdResponse/IServerOverrideListenerInvoker, DalvabexSDKBase")]
 			void OnRequestSuccess (string p0);
 		}
 

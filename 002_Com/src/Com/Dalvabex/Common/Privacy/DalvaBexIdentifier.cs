@@ -148,7 +148,7 @@ namespace Com.Dalvabex.Common.Privacy {
 		public interface IAdvertisingIdChangeListener : IJavaObject {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.dalvabex.common.privacy']/class[@name='DalvaBexIdentifier']/interface[@name='DalvaBexIdentifier.AdvertisingIdChangeListener']/method[@name='onIdChanged' and count(parameter)=2 and parameter[1][@type='com.dalvabex.common.privacy.AdvertisingId'] and parameter[2][@type='com.dalvabex.common.privacy.AdvertisingId']]"
-			[Register ("onIdChanged", "(Lcom/dalvabex/common/privacy/AdvertisingId;Lcom/dalvabex/common/privacy/AdvertisingId;)V", "GetOnIdChanged_Lcom_dalvabex_common_privacy_AdvertisingId_Lcom_dalvabex_common_privacy_AdvertisingId_Handler:Com.Dalvabex.Common.Privacy.DalvaBexIdentifier/IAdvertisingIdChangeListenerInvoker, DortaNo")]
+			[Register ("onIdChanged", "(Lcom/dalvabex/common/privacy/AdvertisingId;Lcom/dalvabex/common/privacy/AdvertisingId;)V", "GetOnIdChanged_Lcom_dalvabex_common_privacy_AdvertisingId_Lcom_dalvabex_common_privacy_AdvertisingId_Handler:Com.Dalvabex.Common.Privacy.DalvaBexIdentifier/IAdvertisingIdChangeListenerInvoker, DalvabexSDKBase")]
 			void OnIdChanged (global::Com.Dalvabex.Common.Privacy.AdvertisingId p0, global::Com.Dalvabex.Common.Privacy.AdvertisingId p1);
 
 		}
